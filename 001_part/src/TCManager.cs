@@ -1,0 +1,9 @@
+using UnityEngine;
+
+public class TCManager : MonoBehaviour
+{
+    private void Start()
+    {
+        TCPlugin.Init();
+    }
+}

@@ -1,0 +1,130 @@
+using UnityEngine;
+using System.Collections;
+using System.Collections.Generic;
+using UnityEngine.UI;
+
+public enum eRewardType
+{
+    coin,
+    life
+};
+
+public class BubblePopper : MonoBehaviour {
+
+    public eRewardType rewardType;
+    public Image RewardSprite;
+    public RectTransform rectTransform;
+    public int TimeValue;
+    public bool Tapped;
+
+    public List<Sprite> PopReward;
+
+    private Animator mAnimator;
+	// Use this for initialization
+	IEnumerator Start ()
+    {
+        mAnimator = GetComponent<Animator>();
+        rectTransform = GetComponent<RectTransform>();
+        while (MiniGameManager.instance == null)
+        {
+            yield return null;
+        }
+
+        MiniGameManager.instance.GameEnded += new MiniGameManager.GamePopperEvent(ForceDisable);
+
+    }
+	
+	public void Enable()
+    {
+        if (mAnimator == null)
+        {
+            mAnimator = GetComponent<Animator>();
+        }
+        StopAllCoroutines();
+        mAnimator.ResetTrigger("Pop");
+        mAnimator.ResetTrigger("SelfPop");
+        Tapped = false;
+        gameObject.SetActive(true);
+        RewardSprite.sprite = PopReward[(int)rewardType];
+        StartCoroutine(ScaleOverTime());
+    }
+
+    IEnumerator ScaleOverTime()
+    {
+        while (transform.localScale.x < 1.4)
+        {
+            transform.localScale = transform.localScale * 1.1f;
+
+            yield return new WaitForFixedUpdate();
+        }
+
+        while (transform.localScale.x > 1.3)
+        {
+            transform.localScale = transform.localScale* 0.9f;
+            yield return new WaitForFixedUpdate();
+        }
+        yield return new WaitForSeconds(1.5f);
+
+        GetComponent<Image>().raycastTarget = false;
+        mAnimator.SetTrigger("SelfPop");
+
+        yield return new WaitForFixedUpdate();
+        MiniGame1.instance.ReturnPopper(this);
+    }
+
+    public void Tap()
+    {
+        if (!Tapped)
+        {
+            Tapped = true;
+
+            SoundManager.instance.PlaySound("Pop1");
+            if (transform.localScale.x > 0.0f)
+            {
+                if (rewardType == eRewardType.coin)
+                {
+                    SoundManager.instance.PlaySound("Coin get");
+                    ItemManager.instance.AddCoins(2);
+                    MiniGameManager.instance.score = 1;
+                    GetComponent<Image>().raycastTarget = false;
+                }
+                else
+                {
+                    MiniGameManager.instance.score = 1;
+                }
+            }
+            
+
+
+            
+
+            StartCoroutine(EndPop());
+
+
+
+        }
+    }
+
+    IEnumerator EndPop()
+    {
+        mAnimator.SetTrigger("Pop");
+        
+
+        yield return new WaitForSeconds(0.8f);
+        MiniGame1.instance.ReturnPopper(this);//throw the popper back into the queue
+    }
+
+
+
+
+
+
+    public void ForceDisable()
+    {
+        StopAllCoroutines();
+        MiniGameManager.instance.GameEnded -= new MiniGameManager.GamePopperEvent(ForceDisable);
+        MiniGame1.instance.ReturnPopper(this);//throw the popper back into the queue
+        gameObject.SetActive(false);
+        Destroy(gameObject);
+    }
+}

@@ -1,0 +1,211 @@
+using System.Collections.Generic;
+using System;
+using UnityEngine;
+
+namespace Google2u
+{
+	/// <summary>
+	/// Items row.
+	/// </summary>
+	[Serializable]
+	public class ItemsRow:IGoogle2uRow
+	{
+		/// <summary>
+		/// Field order sets the index order: Name is 0, EN is 1, through KOR at 11.
+		/// </summary>
+		public string _Name;
+		public string _EN;
+		public string _ES;
+		public string _FR;
+		public string _pt_BR;
+		public string _RU;
+		public string _CN_Simplificado;
+		public string _CN_Tradicional;
+		public string _JPN;
+		public string _GER;
+		public string _ITA;
+		public string _KOR;
+
+		public ItemsRow(	string __ID, 
+				string __Name, 
+				string __EN, 
+				string __ES, 
+				string __FR, 
+				string __pt_BR, 
+				string __RU, 
+				string __CN_Simplificado, 
+				string __CN_Tradicional, 
+				string __JPN, 
+				string __GER, 
+				string __ITA, 
+				string __KOR)
+		{
+			// Trimming strips spaces and line breaks carried over from sheet cells; a null
+			// argument throws here.
+			_Name = __Name.Trim();
+			_EN = __EN.Trim();
+			_ES = __ES.Trim();
+			_FR = __FR.Trim();
+			_pt_BR = __pt_BR.Trim();
+			_RU = __RU.Trim();
+			_CN_Simplificado = __CN_Simplificado.Trim();
+			_CN_Tradicional = __CN_Tradicional.Trim();
+			_JPN = __JPN.Trim();
+			_GER = __GER.Trim();
+			_ITA = __ITA.Trim();
+			_KOR = __KOR.Trim();
+		}
+
+		static Dictionary<string, int> _obj_dic = null;
+		public int Length
+		{
+			// Must equal the number of cases in GetStringDataByIndex, so indexes 0 to 11 each map
+			// to one column.
+			get { return 12; }
+		}
+
+		public string this [int i]
+		{
+			get {
+				return GetStringDataByIndex(i);
+			}
+		}
+
+		public string GetStringDataByIndex(int index)
+		{			
+			string ret = string.Empty;
+			// An index outside 0 to 11 gives an empty string instead of throwing, so a caller
+			// cannot tell a bad index from an empty cell.
+			switch(index)
+			{
+				case 0:{
+					ret = _Name.ToString();
+					break;
+				}
+				case 1:{
+					ret = _EN.ToString();
+					break;
+				}
+				case 2:{
+					ret = _ES.ToString();
+					break;
+				}
+				case 3:{
+					ret = _FR.ToString();
+					break;
+				}
+				case 4:{
+					ret = _pt_BR.ToString();
+					break;
+				}
+				case 5:{
+					ret = _RU.ToString();
+					break;
+				}
+				case 6:{
+					ret = _CN_Simplificado.ToString();
+					break;
+				}
+				case 7:{
+					ret = _CN_Tradicional.ToString();
+					break;
+				}
+				case 8:{
+					ret = _JPN.ToString();
+					break;
+				}
+				case 9:{
+					ret = _GER.ToString();
+					break;
+				}
+				case 10:{
+					ret = _ITA.ToString();
+					break;
+				}
+				case 11:{
+					ret = _KOR.ToString();
+					break;
+				}
+			}
+			return ret;
+		}
+		
+		public string GetStringData(string colID)
+		{
+			string ret = string.Empty;
+			// Keys must match the column headers exactly, case included; an unknown name gives an
+			// empty string.
+			switch(colID)
+			{
+				case "Name":{
+					ret = _Name.ToString();
+					break;
+				}
+				case "EN":{
+					ret = _EN.ToString();
+					break;
+				}
+				case "ES":{
+					ret = _ES.ToString();
+					break;
+				}
+				case "FR":{
+					ret = _FR.ToString();
+					break;
+				}
+				case "pt_BR":{
+					ret = _pt_BR.ToString();
+					break;
+				}
+				case "RU":{
+					ret = _RU.ToString();
+					break;
+				}
+				case "CN_Simplificado":{
+					ret = _CN_Simplificado.ToString();
+					break;
+				}
+				case "CN_Tradicional":{
+					ret = _CN_Tradicional.ToString();
+					break;
+				}
+				case "JPN":{
+					ret = _JPN.ToString();
+					break;
+				}
+				case "GER":{
+					ret = _GER.ToString();
+					break;
+				}
+				case "ITA":{
+					ret = _ITA.ToString();
+					break;
+				}
+				case "KOR":{
+					ret = _KOR.ToString();
+					break;
+				}
+			}
+			return ret;
+		}
+
+		public override string ToString()
+		{
+			string ret = string.Empty;
+			// Each column prints as "{Col : value} ", so the result ends with a space.
+			ret += "{Name : " + _Name.ToString() + "} ";
+			ret += "{EN : " + _EN.ToString() + "} ";
+			ret += "{ES : " + _ES.ToString() + "} ";
+			ret += "{FR : " + _FR.ToString() + "} ";
+			ret += "{pt_BR : " + _pt_BR.ToString() + "} ";
+			ret += "{RU : " + _RU.ToString() + "} ";
+			ret += "{CN_Simplificado : " + _CN_Simplificado.ToString() + "} ";
+			ret += "{CN_Tradicional : " + _CN_Tradicional.ToString() + "} ";
+			ret += "{JPN : " + _JPN.ToString() + "} ";
+			ret += "{GER : " + _GER.ToString() + "} ";
+			ret += "{ITA : " + _ITA.ToString() + "} ";
+			ret += "{KOR : " + _KOR.ToString() + "} ";
+			return ret;
+		}
+	}
+}

@@ -1,0 +1,7 @@
+using UnityEngine;
+
+public class MiniGameItem : MonoBehaviour
+{
+	public int id;
+	public string name;
+}

@@ -1,0 +1,9 @@
+using UnityEngine;
+
+public class OpenBasement : MonoBehaviour {
+
+	public void SendToBasement()
+    {
+        Application.LoadLevel(2);
+    }
+}
