@@ -1,0 +1,9 @@
+using UnityEngine;
+
+public class DestroyMe : MonoBehaviour
+{
+    public void DestroyObject()
+    {
+        Destroy(gameObject);
+    }
+}

@@ -1,0 +1,48 @@
+using System.Diagnostics;
+
+/// <summary>Runs the start (Player) as the README does: a fresh data folder, commands on standard
+/// input; keeps what it printed and reads its saved PlayerPrefs.</summary>
+public sealed class GameRun
+{
+    public readonly string DataPath = Path.Combine(Path.GetTempPath(), "game-test-" + Guid.NewGuid().ToString("N"));
+    public string Output { get; private set; } = "";
+    public Dictionary<string, string> Settings = new Dictionary<string, string> { { "UNITY_SEED", "7" } };
+
+    public string Play(params string[] commands)
+    {
+        var start = new ProcessStartInfo("dotnet", Path.Combine(AppContext.BaseDirectory, "Player.dll"))
+        {
+            RedirectStandardInput = true, RedirectStandardOutput = true, RedirectStandardError = true,
+        };
+        start.Environment["UNITY_DATA_PATH"] = DataPath;
+        foreach (var pair in Settings) start.Environment[pair.Key] = pair.Value;
+        using var process = Process.Start(start);
+        var error = process.StandardError.ReadToEndAsync();
+        process.StandardInput.Write(string.Join("\n", commands) + "\n");
+        process.StandardInput.Close();
+        Output = process.StandardOutput.ReadToEnd() + error.Result;
+        process.WaitForExit();
+        return Output;
+    }
+
+    public string Pref(string key)
+    {
+        string file = Path.Combine(DataPath, "PlayerPrefs.json");
+        if (!File.Exists(file)) return null;
+        var prefs = System.Text.Json.JsonSerializer.Deserialize<Dictionary<string, System.Text.Json.JsonElement>>(File.ReadAllText(file));
+        return prefs.TryGetValue(key, out var v) ? v.ToString() : null;
+    }
+
+    /// <summary>The results that `call` printed, in order.</summary>
+    public string[] Results() { return Output.Split('\n').Where(line => line.StartsWith("= ")).ToArray(); }
+
+    /// <summary>What a command printed: the lines after its echo, up to the next command.</summary>
+    public string After(string command)
+    {
+        int at = Output.IndexOf("> " + command + "\n");
+        if (at < 0) return null;
+        string rest = Output.Substring(at + command.Length + 3);
+        int next = rest.IndexOf("\n> ");
+        return next < 0 ? rest : rest.Substring(0, next + 1);
+    }
+}
