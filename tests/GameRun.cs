@@ -25,6 +25,14 @@ public sealed class GameRun
         return Output;
     }
 
+    /// <summary>Saved values as an earlier launch would have left them.</summary>
+    public GameRun Seed(object values)
+    {
+        Directory.CreateDirectory(DataPath);
+        File.WriteAllText(Path.Combine(DataPath, "PlayerPrefs.json"), System.Text.Json.JsonSerializer.Serialize(values));
+        return this;
+    }
+
     public string Pref(string key)
     {
         string file = Path.Combine(DataPath, "PlayerPrefs.json");
@@ -41,8 +49,8 @@ public sealed class GameRun
     {
         int at = Output.IndexOf("> " + command + "\n");
         if (at < 0) return null;
-        string rest = Output.Substring(at + command.Length + 3);
+        string rest = "\n" + Output.Substring(at + command.Length + 3);
         int next = rest.IndexOf("\n> ");
-        return next < 0 ? rest : rest.Substring(0, next + 1);
+        return (next < 0 ? rest : rest.Substring(0, next + 1)).Substring(1);
     }
 }

@@ -76,7 +76,7 @@ public class TutorialManager : MonoBehaviour
             {
                 Camera.main.GetComponent<CameraDrag>().locked = true;
 
-                CustomAnaliticsEvents.TutorrialEvent("Tutorial1");
+                AnaliticsEvents.TutorrialEvent("Tutorial1");
                 RollCatSkins();
                 yield return null;
                 Cat.maincat.locked = true;
@@ -145,7 +145,7 @@ public class TutorialManager : MonoBehaviour
                     if (!PlayerPrefs.HasKey("MINITRIGGER"))
                     {
                         PlayerPrefs.SetInt("MINITRIGGER", 1);
-                        CustomAnaliticsEvents.TutorrialEvent("Tutorial8");
+                        AnaliticsEvents.TutorrialEvent("Tutorial8");
                     }
                 }
                 else if (CountTriggerPairs[i].TriggerCount == 7)
@@ -153,7 +153,7 @@ public class TutorialManager : MonoBehaviour
                     if (!PlayerPrefs.HasKey("BELLTRIGGER"))
                     {
                         PlayerPrefs.SetInt("BELLTRIGGER", 1);
-                        CustomAnaliticsEvents.TutorrialEvent("Tutorial11");
+                        AnaliticsEvents.TutorrialEvent("Tutorial11");
 
                         PlayerPrefs.SetInt("LastUnlockedRoom", 1);
                         PlayerPrefs.SetInt("SpecialDealID", 1);
@@ -244,7 +244,7 @@ public class TutorialManager : MonoBehaviour
 
     public void ContinueToGame()
     {
-        CustomAnaliticsEvents.TutorrialEvent("Tutorial2");
+        AnaliticsEvents.TutorrialEvent("Tutorial2");
         LastChance.SetActive(false);
         RerrollCatSkins.SetActive(false);
         ConfirmButton.SetActive(false);
@@ -273,7 +273,7 @@ public class TutorialManager : MonoBehaviour
     }
     void CatSended()
     {
-        CustomAnaliticsEvents.TutorrialEvent("Tutorial3");
+        AnaliticsEvents.TutorrialEvent("Tutorial3");
         RoomTutorialUI.SetActive(false);
         WaitCatTutorial.SetActive(true);
         Cat.maincat.CatSendedEvent -= CatSended;
@@ -284,7 +284,7 @@ public class TutorialManager : MonoBehaviour
     }
     void CatReturnedTutorial()
     {
-        CustomAnaliticsEvents.TutorrialEvent("Tutorial4");
+        AnaliticsEvents.TutorrialEvent("Tutorial4");
         Cat.maincat.tutorialtravel = false;
         Cat.maincat.CatReturnedEvent -= CatReturnedTutorial;
         // MoodTutorial waits for the next item taken and removes itself when it fires.
@@ -296,7 +296,7 @@ public class TutorialManager : MonoBehaviour
     }
     public void CatItemTaken()
     {
-        CustomAnaliticsEvents.TutorrialEvent("Tutorial6");
+        AnaliticsEvents.TutorrialEvent("Tutorial6");
         MoodTutorialWindow.SetActive(false);
         UnlockMoreCatsUI.SetActive(true);
         GameUI.SetActive(true);
@@ -304,7 +304,7 @@ public class TutorialManager : MonoBehaviour
 
     public void MoodTutorial()
     {
-        CustomAnaliticsEvents.TutorrialEvent("Tutorial5");
+        AnaliticsEvents.TutorrialEvent("Tutorial5");
         Cat.CatItemTaken -= MoodTutorial;
         // Stays locked while the mood window is open; EndTutorial unlocks it.
         Cat.maincat.locked = true;
@@ -312,14 +312,14 @@ public class TutorialManager : MonoBehaviour
         CatReturnedUI.SetActive(false);
         MoodTutorialWindow.SetActive(true);
 
-        CustomAnaliticsEvents.TutorrialEvent("Tutorial_Mood");
+        AnaliticsEvents.TutorrialEvent("Tutorial_Mood");
     }
 
     public void EndDialogue()
     {
         UnlockMoreCatsUI.SetActive(false);
         MoodTutorialWindow.SetActive(false);
-        CustomAnaliticsEvents.TutorrialEvent("Tutorial7");
+        AnaliticsEvents.TutorrialEvent("Tutorial7");
         LastDialogueUI.gameObject.SetActive(true);
         Cat.maincat.SaveCurrentSkin();
         SoundManager.instance.PlaySound("pop2");

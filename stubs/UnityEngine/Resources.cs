@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: Resources holds what the start registers by path; an unknown
+// Stand-in for the Unity engine: Resources holds the prefabs that the start registers by path; an unknown
 // sprite path gives a blank placeholder sprite named after the path's last part. JsonUtility reads
 // public fields with System.Text.Json.
 using System;
@@ -11,8 +11,20 @@ namespace UnityEngine
     {
         static readonly Dictionary<string, Object> assets = new Dictionary<string, Object>();
 
-        /// <summary>The start's part: what the Unity project would hold under a Resources folder.</summary>
-        public static void Register(string path, Object asset) { assets[path] = asset; }
+        /// <summary>The start's part: a prefab, built by build outside every scene (no lifecycle calls).</summary>
+        public static void RegisterPrefab(string path, Func<GameObject> build)
+        {
+            bool wasLoading = Engine.loading;
+            Engine.loading = true;
+            GameObject prefab = build();
+            Engine.loading = wasLoading;
+            foreach (Transform t in prefab.GetComponentsInChildren<Transform>(true))
+            {
+                t.gameObject.registered = false;
+                Engine.objects.Remove(t.gameObject);
+            }
+            assets[path] = prefab;
+        }
 
         internal static void Reset() { assets.Clear(); }
 

@@ -7,7 +7,7 @@ namespace Google2u
 public sealed class Cats2 : Google2u.IGoogle2uDB
 {
         public string[] rowNames = {"skin_1","skin_2","skin_3","skin_4","skin_5","skin_6","skin_7","skin_8","skin_9","skin_10","skin_11","skin_12","skin_13","skin_14","skin_15","skin_16","skin_17","skin_18","skin_19","skin_20","skin_21","skin_22","skin_23","skin_24","skin_25","skin_26","skin_27","skin_28","skin_29","skin_30"};
-        public List<Cats2Row> Rows = new List<Cats2Row>();
+        public List<CatsRow> Rows = new List<CatsRow>();
 
 	  private class NestedCats2
 	  {
@@ -21,7 +21,7 @@ public sealed class Cats2 : Google2u.IGoogle2uDB
 
 	  private Cats2() {
             
-            Rows.Add(new Cats2Row(
+            Rows.Add(new CatsRow(
  "skin_1",
  "Kokusho",
  "It really lifts.",
@@ -35,7 +35,7 @@ public sealed class Cats2 : Google2u.IGoogle2uDB
  "Er ist sehr stakt. Er hebt viel Gewicht.",
  "E’ molto forte, alza pesi.",
  "엄청 날뛰는 녀석이에요."));
-            Rows.Add(new Cats2Row(
+            Rows.Add(new CatsRow(
  "skin_2",
  "Midio",
  "Likes to play with rats and has a perfect moustache.",
@@ -49,7 +49,7 @@ public sealed class Cats2 : Google2u.IGoogle2uDB
  "Er mag mit den Ratten spielen und hat ein perfektes Schnurrbart.",
  "Gli piace giocare con i topi e ha dei baffi perfetti.",
  "들쥐랑 노는 걸 좋아해요. 완벽한 콧수염을 지녔죠."));
-            Rows.Add(new Cats2Row(
+            Rows.Add(new CatsRow(
  "skin_3",
  "Marms",
  "Looks evil, but it's so cute.",
@@ -63,7 +63,7 @@ public sealed class Cats2 : Google2u.IGoogle2uDB
  "Er sieht sehr gemein aus, aber ist sehr lieb.",
  "Sembra un diavoletto, ma è così carino.",
  "못되게 생겼지만, 엄청 귀여워요."));
-            Rows.Add(new Cats2Row(
+            Rows.Add(new CatsRow(
  "skin_4",
  "Guillermo",
  "Likes to be a pillow.",
@@ -77,7 +77,7 @@ public sealed class Cats2 : Google2u.IGoogle2uDB
  "Er mag als Kopfkissen benutzt werden.",
  "Gli piace essere un cuscino.",
  "베개가 되는 걸 즐겨요."));
-            Rows.Add(new Cats2Row(
+            Rows.Add(new CatsRow(
  "skin_5",
  "Aang",
  "Can control the basic elements. ",
@@ -91,7 +91,7 @@ public sealed class Cats2 : Google2u.IGoogle2uDB
  "Er kann die grundlegenden Elemente steuern.",
  "Riesce a controllare cose semplici.",
  "기본 원소를 제어할 수 있답니다."));
-            Rows.Add(new Cats2Row(
+            Rows.Add(new CatsRow(
  "skin_6",
  "Alfa",
  "Others follow its command. ",
@@ -105,7 +105,7 @@ public sealed class Cats2 : Google2u.IGoogle2uDB
  "Andere folgen seine Befehle.",
  "Gli altri seguono i suoi ordini.",
  "다들 녀석의 명령을 따르죠."));
-            Rows.Add(new Cats2Row(
+            Rows.Add(new CatsRow(
  "skin_7",
  "Pixel",
  "Other cats envy its fur.",
@@ -119,7 +119,7 @@ public sealed class Cats2 : Google2u.IGoogle2uDB
  "Andere Katzen sind neidisch auf sein Fell.",
  "Gli altri gatti sono invidiosi del suo pelo.",
  "다들 녀석의 털을 부러워 해요."));
-            Rows.Add(new Cats2Row(
+            Rows.Add(new CatsRow(
  "skin_8",
  "Beta",
  "Always following the alpha cat. ",
@@ -133,7 +133,7 @@ public sealed class Cats2 : Google2u.IGoogle2uDB
  "Folgte immer de Alpha Katze.",
  "Segue sempre il gatto alpha.",
  "항상 대장 고양이를 따라다니죠."));
-            Rows.Add(new Cats2Row(
+            Rows.Add(new CatsRow(
  "skin_9",
  "Dani",
  "Loves to eat fruits.",
@@ -147,7 +147,7 @@ public sealed class Cats2 : Google2u.IGoogle2uDB
  "Er mag Früchte essen.",
  "Gli piace mangiare la frutta.",
  "과일을 무척 좋아해요."));
-            Rows.Add(new Cats2Row(
+            Rows.Add(new CatsRow(
  "skin_10",
  "Mara",
  "Wants to be a detective.",
@@ -161,7 +161,7 @@ public sealed class Cats2 : Google2u.IGoogle2uDB
  "Will ein Detektiv sein.",
  "Vorrebbe essere un detective.",
  "탐정이 되는 게 소원이래요."));
-            Rows.Add(new Cats2Row(
+            Rows.Add(new CatsRow(
  "skin_11",
  "Papu",
  ":V",
@@ -175,7 +175,7 @@ public sealed class Cats2 : Google2u.IGoogle2uDB
  ":V",
  ":V",
  "아햏햏"));
-            Rows.Add(new Cats2Row(
+            Rows.Add(new CatsRow(
  "skin_12",
  "布丁",
  "Cute as a pudding.",
@@ -189,7 +189,7 @@ public sealed class Cats2 : Google2u.IGoogle2uDB
  "Süß wie Pudding.",
  "Dolce come un budino.",
  "푸딩처럼 귀여워요."));
-            Rows.Add(new Cats2Row(
+            Rows.Add(new CatsRow(
  "skin_13",
  "Tiago",
  "Likes to play with garbage.",
@@ -203,7 +203,7 @@ public sealed class Cats2 : Google2u.IGoogle2uDB
  "Er mag mit Müll spielen.",
  "Gli piace giocare con l’immondizia.",
  "쓰레기를 갖고 노는 걸 즐겨요."));
-            Rows.Add(new Cats2Row(
+            Rows.Add(new CatsRow(
  "skin_14",
  "Fabiana",
  "Its fur shines bright like diamonds.",
@@ -217,7 +217,7 @@ public sealed class Cats2 : Google2u.IGoogle2uDB
  "Sein Fell scheint wie ein Diamant.",
  "Il suo pelo è splendente come un diamante.",
  "다이아몬드처럼 빛나는 털을 가졌죠."));
-            Rows.Add(new Cats2Row(
+            Rows.Add(new CatsRow(
  "skin_15",
  "Okami",
  "As fierce as a wolf, loves ink. ",
@@ -231,7 +231,7 @@ public sealed class Cats2 : Google2u.IGoogle2uDB
  "So wild wie ein Wolf, liebt Tinte.",
  "Fiero come un lupo, gli piace l’inchiostro.",
  "늑대처럼 사납고 잉크를 좋아해요."));
-            Rows.Add(new Cats2Row(
+            Rows.Add(new CatsRow(
  "skin_16",
  "Tori",
  "Likes to rub its face in sand.",
@@ -245,7 +245,7 @@ public sealed class Cats2 : Google2u.IGoogle2uDB
  "Mag sein Gesicht in Sand reiben.",
  "Gli piace rotolare il muso nella sabbia.",
  "모래로 얼굴을 비비는 걸 좋아해요."));
-            Rows.Add(new Cats2Row(
+            Rows.Add(new CatsRow(
  "skin_17",
  "Voxel",
  "The marks on its fur are from old battles.",
@@ -259,7 +259,7 @@ public sealed class Cats2 : Google2u.IGoogle2uDB
  "Die Marken auf seinem Pelz sind aus alten Schlachten.",
  "I segni sulla sua pelliccia sono il risultato di vecchie battaglie.",
  "털에 난 자국은 예전에 싸우다가 난 거래요."));
-            Rows.Add(new Cats2Row(
+            Rows.Add(new CatsRow(
  "skin_18",
  "毛球",
  "Is always coughing up hairballs.",
@@ -273,7 +273,7 @@ public sealed class Cats2 : Google2u.IGoogle2uDB
  "Hustet immer Haarballen.",
  "Tossisce sempre palle di pelo.",
  "늘 털 덩이를 토해내죠."));
-            Rows.Add(new Cats2Row(
+            Rows.Add(new CatsRow(
  "skin_19",
  "Bubble",
  "Loves to swim in the sea.",
@@ -287,7 +287,7 @@ public sealed class Cats2 : Google2u.IGoogle2uDB
  "Liebt im Meer zu schwimmen.",
  "Ama nuotare nel mare.",
  "바다에서 헤엄치는 걸 좋아해요."));
-            Rows.Add(new Cats2Row(
+            Rows.Add(new CatsRow(
  "skin_20",
  "Lil' Koza",
  "Thinks tribal tattoos are cool.",
@@ -301,7 +301,7 @@ public sealed class Cats2 : Google2u.IGoogle2uDB
  "Glaubt das Tribal Tattoos cool sind.",
  "Gli piacciono i tattoo tribali.",
  "부족 타투가 멋있다고 생각해요."));
-            Rows.Add(new Cats2Row(
+            Rows.Add(new CatsRow(
  "skin_21",
  "Дима",
  "Has a wise look.",
@@ -315,7 +315,7 @@ public sealed class Cats2 : Google2u.IGoogle2uDB
  "Hat einen klugen Blick.",
  "Ha un aspetto saggio.",
  "현명하게 생겼어요."));
-            Rows.Add(new Cats2Row(
+            Rows.Add(new CatsRow(
  "skin_22",
  "Ира",
  "Has lots of energy, always chasing people around.",
@@ -329,7 +329,7 @@ public sealed class Cats2 : Google2u.IGoogle2uDB
  "Hat sehr viel Energie, rennt immer hinter Leute her.",
  "Ha un sacco di energia, sempre a rincorrere qualcuno.",
  "기력이 넘쳐서 항상 주변 사람들을 쫓아다니죠."));
-            Rows.Add(new Cats2Row(
+            Rows.Add(new CatsRow(
  "skin_23",
  "熊喵",
  "As lazy as only a cat can be. ",
@@ -343,7 +343,7 @@ public sealed class Cats2 : Google2u.IGoogle2uDB
  "So faul wie nur eine Katze sein kann.",
  "Pigro come solo un gatto può essere.",
  "이보다 더 게으른 고양인 없을 거예요."));
-            Rows.Add(new Cats2Row(
+            Rows.Add(new CatsRow(
  "skin_24",
  "Nuno",
  "Sits like a person.",
@@ -357,7 +357,7 @@ public sealed class Cats2 : Google2u.IGoogle2uDB
  "Sitzt wie eine Person.",
  "Si siede come una persona.",
  "꼭 사람처럼 앉아요."));
-            Rows.Add(new Cats2Row(
+            Rows.Add(new CatsRow(
  "skin_25",
  "如意",
  "Colors its fur with grass and plants.",
@@ -371,7 +371,7 @@ public sealed class Cats2 : Google2u.IGoogle2uDB
  "Malt seine Haut mit Grass und Pflanzen.",
  "Colora il suo pelo con prato e piante.",
  "잔디와 식물 땜에 털이 푸르게 물들었어요."));
-            Rows.Add(new Cats2Row(
+            Rows.Add(new CatsRow(
  "skin_26",
  "Andrea",
  "Understands you probably more than you do.",
@@ -385,7 +385,7 @@ public sealed class Cats2 : Google2u.IGoogle2uDB
  "Er versteht dich wahrscheinlich besser als du dich verstehst.",
  "Ti capisce molto di più di quanto tu non faccia con te stesso.",
  "당신이 훨씬 더 나은 사람이라는 걸 꿰뚫고 있죠."));
-            Rows.Add(new Cats2Row(
+            Rows.Add(new CatsRow(
  "skin_27",
  "Purriosa",
  "One of its legs is damaged.",
@@ -399,7 +399,7 @@ public sealed class Cats2 : Google2u.IGoogle2uDB
  "Eins von seinen Beinen ist verletzt.",
  "Una delle sue zampe è danneggiata.",
  "한 쪽 다리를 다쳤어요."));
-            Rows.Add(new Cats2Row(
+            Rows.Add(new CatsRow(
  "skin_28",
  "Haru",
  "Steals bread from the table.",
@@ -413,7 +413,7 @@ public sealed class Cats2 : Google2u.IGoogle2uDB
  "Er klaut Brot vom Tisch.",
  "Ruba il pane dalla tavola.",
  "탁자에서 빵을 훔치죠."));
-            Rows.Add(new Cats2Row(
+            Rows.Add(new CatsRow(
  "skin_29",
  "Renata",
  "Meows in french.",
@@ -427,7 +427,7 @@ public sealed class Cats2 : Google2u.IGoogle2uDB
  "Miaut auf Französisch.",
  "Miagola in francese.",
  "프랑스식으로 운답니다."));
-            Rows.Add(new Cats2Row(
+            Rows.Add(new CatsRow(
  "skin_30",
  "Maitê",
  "It is colored like a delicious ice cream.",
@@ -504,9 +504,9 @@ public sealed class Cats2 : Google2u.IGoogle2uDB
                 return R;
             }
 
-	public Cats2Row GetRow(rowIds in_RowID)
+	public CatsRow GetRow(rowIds in_RowID)
       {
-            Cats2Row R = null;
+            CatsRow R = null;
 
 		  try {
 			R = Rows[(int)in_RowID];
@@ -516,9 +516,9 @@ public sealed class Cats2 : Google2u.IGoogle2uDB
                 return R;
             }
 
-        public Cats2Row GetRow(string in_RowString)
+        public CatsRow GetRow(string in_RowString)
         {
-			Cats2Row R = null;
+			CatsRow R = null;
 			try {
 				R = Rows[(int)Enum.Parse(typeof(rowIds), in_RowString)];
 			} catch (ArgumentException) {
