@@ -46,20 +46,22 @@ public class MainSceneTests
     }
 
     [Fact]
-    public void TripBringsAnItemThatTheTapTakes()
+    public void TripsBringItemsThatTheTapTakesAndCountUp()
     {
-        var run = new GameRun().Seed(new { LastTutorialPath = Played, TheftCount = 3, Gems = 4 });
+        var run = new GameRun().Seed(new { LastTutorialPath = Played, TheftCount = 6, Gems = 4 });
         run.Play("wait 15", "call Cat Cat.OpenTravelMenu", "call Cat Cat.SendCat", "show Cat", "call Cat Cat.TakeItem",
-            "wait 180", "show Cat", "call Cat Cat.TakeItem", "call Cat Cat.TakeItem", "show Canvas/GameUI/MiniGamesButton",
-            "show Canvas/Tutorial/BuyCatTutorial");
+            "wait 180", "call Cat Cat.TakeItem", "call Cat Cat.TakeItem", "show Canvas/SpecialDeal",
+            "call Cat Cat.SendCat", "call Cat Cat.ForceCatReturn", "call Cat Cat.TakeItem", "wait 3",
+            "show Canvas/GameUI", "show Canvas/Tutorial/BuyCatTutorial", "show Canvas/Tutorial/BoutiqueTutorial");
         Assert.Contains("alpha=0", run.After("show Cat"));
         Assert.Equal("", run.After("call Cat Cat.TakeItem"));
-        Assert.Contains("[analytics] Tutorial8", run.Output);
-        Assert.Equal("4", run.Pref("TheftCount"));
-        Assert.Equal("1", run.Pref("MINITRIGGER"));
-        Assert.Equal("1", run.Pref("Rooms/MainOnRoom_UNLOCKED_ITEMS_COUNT"));
-        Assert.Equal("MiniGamesButton\n  Highlight\n", run.After("show Canvas/GameUI/MiniGamesButton"));
+        Assert.Contains("[analytics] Tutorial11", run.Output);
+        Assert.StartsWith("SpecialDeal image", run.After("show Canvas/SpecialDeal"));
+        Assert.Equal("8", run.Pref("TheftCount"));
+        Assert.Equal("2", run.Pref("Rooms/MainOnRoom_UNLOCKED_ITEMS_COUNT"));
+        Assert.Contains("Coins text=\"100\"", run.After("show Canvas/GameUI"));
         Assert.DoesNotContain("(off)", run.After("show Canvas/Tutorial/BuyCatTutorial"));
+        Assert.DoesNotContain("(off)", run.After("show Canvas/Tutorial/BoutiqueTutorial"));
     }
 
     [Fact]

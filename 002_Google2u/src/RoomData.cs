@@ -70,6 +70,8 @@ public static class RoomData
         LevelId = id;
         CurrentRoom = Rooms[id];
         LoadName = id == 0 ? string.Empty : Rooms[id] + "/";
+        // TutorialManager loads this room again at the next start.
+        PlayerPrefs.SetInt("LastCatRoom", id);
         RoomNode = Object.Instantiate(Resources.Load<GameObject>(Rooms[id]));
     }
 }

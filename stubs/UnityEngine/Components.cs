@@ -41,7 +41,7 @@ namespace UnityEngine
 
     public class Animator : Behaviour
     {
-        internal HashSet<string> triggers = new HashSet<string>();
+        internal readonly HashSet<string> triggers = new HashSet<string>();
         public void SetTrigger(string name) { triggers.Add(name); }
         public void ResetTrigger(string name) { triggers.Remove(name); }
     }

@@ -156,7 +156,7 @@ namespace UnityEngine
                 if (t == typeof(MonoBehaviour)) continue;
                 foreach (var f in t.GetFields(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.DeclaredOnly))
                 {
-                    if (t == typeof(Behaviour) && f.Name != nameof(Behaviour.isEnabled)) continue;
+                    if (t == typeof(Behaviour) && f.Name != nameof(Behaviour.isEnabled) || f.IsInitOnly) continue;
                     if (!engine && !Serialized(f)) continue;
                     f.SetValue(to, Map(f.GetValue(from), map));
                 }
