@@ -12,8 +12,8 @@ public static class Scenes
 {
     public static void Register()
     {
-        SceneManager.Register(0, "Splash", SplashScene);
-        SceneManager.Register(1, "Main", MainScene);
+        SceneManager.Register(0, SplashScene);
+        SceneManager.Register(1, MainScene);
         for (int i = 0; i < RoomData.Rooms.Length; i++)
         {
             int room = i;

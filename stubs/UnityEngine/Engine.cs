@@ -26,21 +26,13 @@ namespace UnityEngine
 
         internal static int CurrentHandle { get { return loading ? buildHandle : SceneManager.ActiveHandle; } }
 
-        /// <summary>Drops every object, scene, resource and saved value held in memory (a fresh launch).</summary>
-        public static void Reset()
-        {
-            objects.Clear(); destroyQueue.Clear(); coroutines.Clear();
-            frame = 0; time = levelLoadTime = 0; loading = false; QuitRequested = false;
-            SceneManager.Reset(); Resources.Reset(); Analytics.Analytics.Events.Clear(); PlayerPrefs.Reload(); Input.Reset(); Random.Reseed();
-        }
-
         public static void Run(float seconds)
         {
             int frames = Mathf.RoundToInt(seconds / Step);
             for (int i = 0; i < frames && !QuitRequested; i++) Frame();
         }
 
-        public static void Frame()
+        static void Frame()
         {
             frame++;
             time += Step;

@@ -1,7 +1,6 @@
 // Stand-in for the Unity engine: GameObject, its components and activation through the hierarchy.
 using System;
 using System.Collections.Generic;
-using UnityEngine.SceneManagement;
 
 namespace UnityEngine
 {
@@ -38,7 +37,6 @@ namespace UnityEngine
         public GameObject gameObject { get { return this; } }
         public bool activeSelf { get { return isActive; } }
         public bool activeInHierarchy { get { return isActive && (transform.parent == null || transform.parent.gameObject.activeInHierarchy); } }
-        public Scene scene { get { return SceneManager.ByHandle(transform.root.gameObject.sceneHandle); } }
 
         internal void Attach(Component c)
         {

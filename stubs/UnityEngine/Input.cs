@@ -4,7 +4,7 @@ using System.Collections.Generic;
 
 namespace UnityEngine
 {
-    public enum KeyCode { None, Backspace, Tab, Return, Escape, Space }
+    public enum KeyCode { None, Escape }
 
     public struct Touch
     {
@@ -30,14 +30,6 @@ namespace UnityEngine
 
         /// <summary>Queues a key press, released on the same frame (seen by GetKeyUp).</summary>
         public static void QueueKey(KeyCode key) { pending.Enqueue(("key", Vector3.zero, key)); }
-
-        internal static void Reset()
-        {
-            pending.Clear();
-            held = down = up = false;
-            keyUp = KeyCode.None;
-            mousePosition = Vector3.zero;
-        }
 
         internal static void NextFrame()
         {

@@ -21,7 +21,7 @@ namespace UnityEngine
             }
         }
 
-        internal static void Reload()
+        static void Reload()
         {
             values = File.Exists(FilePath)
                 ? JsonSerializer.Deserialize<Dictionary<string, JsonElement>>(File.ReadAllText(FilePath))
@@ -37,20 +37,12 @@ namespace UnityEngine
             return Values.TryGetValue(key, out JsonElement v) && v.ValueKind == JsonValueKind.Number && v.TryGetInt32(out int i) ? i : defaultValue;
         }
 
-        public static float GetFloat(string key) { return GetFloat(key, 0); }
-        public static float GetFloat(string key, float defaultValue)
+        public static string GetString(string key)
         {
-            return Values.TryGetValue(key, out JsonElement v) && v.ValueKind == JsonValueKind.Number ? v.GetSingle() : defaultValue;
-        }
-
-        public static string GetString(string key) { return GetString(key, ""); }
-        public static string GetString(string key, string defaultValue)
-        {
-            return Values.TryGetValue(key, out JsonElement v) && v.ValueKind == JsonValueKind.String ? v.GetString() : defaultValue;
+            return Values.TryGetValue(key, out JsonElement v) && v.ValueKind == JsonValueKind.String ? v.GetString() : "";
         }
 
         public static void SetInt(string key, int value) { Values[key] = JsonSerializer.SerializeToElement(value); }
-        public static void SetFloat(string key, float value) { Values[key] = JsonSerializer.SerializeToElement(value + 0.0); }
         public static void SetString(string key, string value) { Values[key] = JsonSerializer.SerializeToElement(value); }
 
         public static void Save()

@@ -26,8 +26,6 @@ namespace UnityEngine
             assets[path] = prefab;
         }
 
-        internal static void Reset() { assets.Clear(); }
-
         public static T Load<T>(string path) where T : Object { return Load(path, typeof(T)) as T; }
 
         public static Object Load(string path, Type systemTypeInstance)

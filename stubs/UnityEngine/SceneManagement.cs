@@ -22,14 +22,11 @@ namespace UnityEngine.SceneManagement
     public struct Scene
     {
         internal int handle;
-        public int buildIndex { get; internal set; }
-        public string name { get; internal set; }
-        public bool IsValid() { return handle != 0; }
     }
 
     public static class SceneManager
     {
-        static readonly Dictionary<int, (string name, Action build)> builds = new Dictionary<int, (string, Action)>();
+        static readonly Dictionary<int, Action> builds = new Dictionary<int, Action>();
         static readonly List<Scene> loaded = new List<Scene>();
         static readonly List<(int index, LoadSceneMode mode, AsyncOperation op)> pending = new List<(int, LoadSceneMode, AsyncOperation)>();
         static int nextHandle = 1;
@@ -37,23 +34,11 @@ namespace UnityEngine.SceneManagement
         public static event UnityAction<Scene, LoadSceneMode> sceneLoaded;
 
         /// <summary>The start's part: what Unity's build settings list. build creates the scene's objects.</summary>
-        public static void Register(int buildIndex, string name, Action build) { builds[buildIndex] = (name, build); }
-
-        internal static void Reset() { loaded.Clear(); pending.Clear(); sceneLoaded = null; }
+        public static void Register(int buildIndex, Action build) { builds[buildIndex] = build; }
 
         internal static int ActiveHandle { get { return loaded.Count > 0 ? loaded[0].handle : 0; } }
 
-        public static int sceneCount { get { return loaded.Count; } }
-
         public static Scene GetSceneAt(int index) { return loaded[index]; }
-
-        public static Scene GetActiveScene() { return loaded.Count > 0 ? loaded[0] : default(Scene); }
-
-        internal static Scene ByHandle(int handle)
-        {
-            foreach (Scene s in loaded) if (s.handle == handle) return s;
-            return new Scene { handle = handle, buildIndex = -1, name = "DontDestroyOnLoad" };
-        }
 
         public static void LoadScene(int sceneBuildIndex)
         {
@@ -98,12 +83,12 @@ namespace UnityEngine.SceneManagement
                 loaded.Clear();
                 Engine.levelLoadTime = Engine.time;
             }
-            var scene = new Scene { handle = nextHandle++, buildIndex = index, name = builds[index].name };
+            var scene = new Scene { handle = nextHandle++ };
             loaded.Add(scene);
             int first = Engine.objects.Count;
             Engine.loading = true;
             Engine.buildHandle = scene.handle;
-            try { builds[index].build(); }
+            try { builds[index](); }
             finally { Engine.loading = false; }
             var all = new List<KeyValuePair<GameObject, bool>>();
             foreach (GameObject go in Engine.objects.GetRange(first, Engine.objects.Count - first)) all.Add(new KeyValuePair<GameObject, bool>(go, false));
