@@ -213,7 +213,6 @@ namespace UnityEngine
             if (w is WaitForEndOfFrame) return phase == Phase.EndOfFrame;
             if (phase != Phase.Update) return false;
             if (w is WaitForSeconds s) return time >= co.frameTime + s.seconds - 0.0001f;
-            if (w is CustomYieldInstruction c) return !c.keepWaiting;
             if (w is AsyncOperation a) return a.isDone;
             if (w is Coroutine other) return other.done;
             return frame > co.frame;
