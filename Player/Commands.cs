@@ -73,7 +73,7 @@ public static class Commands
         {
             GameObject go = FindObject(words[1]) ?? throw new ArgumentException("no object " + words[1]);
             type = FindType(member[0]);
-            target = go.GetComponents().FirstOrDefault(c => type.IsInstanceOfType(c)) ?? throw new ArgumentException(words[1] + " has no " + member[0]);
+            target = type == typeof(GameObject) ? go : go.GetComponents().FirstOrDefault(c => type.IsInstanceOfType(c)) ?? throw new ArgumentException(words[1] + " has no " + member[0]);
             method = member[1];
             args = words.Skip(3).ToList();
         }
@@ -119,16 +119,21 @@ public static class Commands
 
     static IEnumerable<Component> GetComponents(this GameObject go) { return go.GetComponentsInChildren<Component>(true).Where(c => c.gameObject == go); }
 
-    /// <summary>An object by name or path; an active one first, as a player sees it.</summary>
+    /// <summary>An object by name or path; an active one first, as a player sees it. `path[n]`: the
+    /// n-th (from 0) of the objects so named, as one row of a list of clones.</summary>
     public static GameObject FindObject(string name)
     {
-        GameObject found = GameObject.Find(name);
-        if (found != null) return found;
+        int at = name.EndsWith("]") ? name.LastIndexOf('[') : -1;
+        if (at > 0) return All(name.Substring(0, at)).ElementAtOrDefault(int.Parse(name.Substring(at + 1, name.Length - at - 2)));
+        return GameObject.Find(name) ?? All(name).FirstOrDefault();
+    }
+
+    static IEnumerable<GameObject> All(string name)
+    {
         string last = name.Substring(name.LastIndexOf('/') + 1);
         foreach (GameObject root in Engine.Roots())
             foreach (Transform t in root.GetComponentsInChildren<Transform>(true))
-                if (t.name == last && (last == name || Path(t).EndsWith(name))) return t.gameObject;
-        return null;
+                if (t.name == last && (last == name || Path(t).EndsWith(name))) yield return t.gameObject;
     }
 
     static string Path(Transform t) { return t.parent == null ? t.name : Path(t.parent) + "/" + t.name; }
