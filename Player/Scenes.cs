@@ -110,6 +110,7 @@ public static partial class Scenes
         var deal = dealWindow.AddComponent<SpecialDeal>();
         deal.Deals = new[] { UI("Deal0", dealWindow), UI("Deal1", dealWindow) };
         deal.TimeLeftText = UI("TimeLeft", dealWindow, typeof(Text)).GetComponent<Text>();
+        Boutique(canvas);
 
         var managers = Make("Managers", null, typeof(ItemManager), typeof(SpriteManager)).GetComponent<ItemManager>();
         managers.CoinsText = coins;
