@@ -14,6 +14,7 @@ public static partial class Scenes
     {
         SceneManager.Register(0, SplashScene);
         SceneManager.Register(1, MainScene);
+        RegisterBasement();
         for (int i = 0; i < RoomData.Rooms.Length; i++)
         {
             int room = i;
@@ -96,6 +97,7 @@ public static partial class Scenes
         GameObject gameUI = UI("GameUI", canvas);
         Text coins = UI("Coins", gameUI, typeof(Text)).GetComponent<Text>();
         Text gems = UI("Gems", gameUI, typeof(Text)).GetComponent<Text>();
+        BasementButton(gameUI);
         var triggers = new List<CountTriggerPair>();
         foreach (var trigger in new[] { ("MiniGamesButton", 4), ("BellButton", 7) })
         {
