@@ -85,13 +85,21 @@ public static class Commands
             args = words.Skip(2).ToList();
         }
         MethodInfo m = type.GetMethods(BindingFlags.Public | (target == null ? BindingFlags.Static : BindingFlags.Instance) | BindingFlags.FlattenHierarchy)
-            .FirstOrDefault(x => x.Name == method && args.Count <= x.GetParameters().Length && args.Count >= x.GetParameters().Count(p => !p.IsOptional))
+            .FirstOrDefault(x => x.Name == method && args.Count <= x.GetParameters().Length && args.Count >= x.GetParameters().Count(p => !p.IsOptional) && Fits(args, x.GetParameters()))
             ?? throw new ArgumentException("no method " + type.Name + "." + method + " taking " + args.Count + " arguments");
         ParameterInfo[] ps = m.GetParameters();
         var values = new object[ps.Length];
         for (int i = 0; i < ps.Length; i++) values[i] = i < args.Count ? Convert(args[i], ps[i].ParameterType) : ps[i].DefaultValue;
         object result = m.Invoke(target, values);
         if (m.ReturnType != typeof(void)) Console.WriteLine("= " + (result ?? "null"));
+    }
+
+    /// <summary>Whether each `@object` argument is that parameter's GameObject or has its component (picks an overload).</summary>
+    static bool Fits(List<string> args, ParameterInfo[] ps)
+    {
+        for (int i = 0; i < args.Count; i++)
+            if (args[i].StartsWith("@") && ps[i].ParameterType != typeof(GameObject) && !(FindObject(args[i].Substring(1))?.GetComponents().Any(c => ps[i].ParameterType.IsInstanceOfType(c)) ?? true)) return false;
+        return true;
     }
 
     static object Convert(string word, Type type)

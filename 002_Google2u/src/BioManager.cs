@@ -26,11 +26,11 @@ public class BioManager : MonoBehaviour {
         ProfileImage.sprite = iImage.sprite;
         CatBIOGO.SetActive(true);
         ItemBIOGO.SetActive(false);
+        gameObject.SetActive(true);
         TextArea.text = GetCatName(ProfileImage.sprite);
         BioArea.text = LocalizeText.GetTextOnRowBIO((Google2u.Cats.rowIds)(ImageID - 1));
         StartCoroutine(CheckLines(BioArea));
         Debug.Log((Google2u.Cats.rowIds)(ImageID - 1));
-        gameObject.SetActive(true);
 
     }
 
@@ -65,6 +65,7 @@ public class BioManager : MonoBehaviour {
         Cat.maincat.DisabledTrameMenuUI.SetActive(false);
 
         SoundManager.instance.PlaySound("pop2");
+        gameObject.SetActive(true);
 
         if (InventoryManager.instance.currentType == InventoryType.items)
         {
@@ -98,7 +99,6 @@ public class BioManager : MonoBehaviour {
             StartCoroutine(CheckLines(BioArea));
 
         }
-        gameObject.SetActive(true);
 
     }
 
@@ -130,6 +130,7 @@ public class BioManager : MonoBehaviour {
         Cat.maincat.DisabledTrameMenuUI.SetActive(false);
 
         SoundManager.instance.PlaySound("pop2");
+        gameObject.SetActive(true);
 
         if (InventoryManager.instance.currentType == InventoryType.items)
         {
@@ -161,7 +162,6 @@ public class BioManager : MonoBehaviour {
             StartCoroutine(CheckLines(BioArea));
 
         }
-        gameObject.SetActive(true);
 
     }
 
@@ -183,6 +183,7 @@ public class BioManager : MonoBehaviour {
         ProfileImage.sprite = iImage.sprite;
         CatBIOGO.SetActive(true);
         ItemBIOGO.SetActive(false);
+        gameObject.SetActive(true);
         if (PlayerPrefs.HasKey("CUSTOMNAME_" + ImageID + RoomData.LoadName))
         {
             TextArea.text = PlayerPrefs.GetString("CUSTOMNAME_" + ImageID + RoomData.LoadName);
@@ -194,7 +195,6 @@ public class BioManager : MonoBehaviour {
         BioArea.text = LocalizeText.GetTextOnRowBIO((Google2u.Cats.rowIds)(ImageID - 1));
         StartCoroutine(CheckLines(BioArea));
         Debug.Log((Google2u.Cats.rowIds)(ImageID - 1));
-        gameObject.SetActive(true);
 
     }
 

@@ -1,6 +1,7 @@
 using System.Collections;
 using System.Collections.Generic;
 using UnityEngine;
+using UnityEngine.UI;
 using CatalogModel;
 
 /// <summary>
@@ -23,6 +24,7 @@ public class Cat : MonoBehaviour
     public GameObject TravelMenuUI;
     public GameObject DisabledTrameMenuUI;
     public SpriteRenderer mRenderer;
+    public Text CatName;
 
     public eCatState currentState = eCatState.Idle;
     public bool locked;
@@ -219,6 +221,14 @@ public class Cat : MonoBehaviour
     {
         currentSkin = SkinID;
         mRenderer.sprite = SpriteManager.instance.GetCatSpriteByRealID(ItemManager.instance.RoomCats[SkinID].nameID);
+        UpdateCatName();
+    }
+
+    // Shows the name of the skin the cat wears: the one given to it in this room, else the table's.
+    public void UpdateCatName()
+    {
+        int NameID = ItemManager.instance.RoomCats[currentSkin].nameID;
+        CatName.text = PlayerPrefs.HasKey("CUSTOMNAME_" + NameID + RoomData.LoadName) ? PlayerPrefs.GetString("CUSTOMNAME_" + NameID + RoomData.LoadName) : LocalizeText.GetTextOnNameBIO((Google2u.Cats.rowIds)(NameID - 1));
     }
 
 }

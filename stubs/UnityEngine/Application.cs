@@ -9,7 +9,7 @@ namespace UnityEngine
 
     public enum ScreenOrientation { Portrait, PortraitUpsideDown, LandscapeLeft, LandscapeRight, AutoRotation }
 
-    public static class Application
+    public static partial class Application
     {
         public static bool isEditor { get { return false; } }
 

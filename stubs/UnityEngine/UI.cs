@@ -33,5 +33,6 @@ namespace UnityEngine.UI
     public class InputField : Selectable
     {
         public string text = "";
+        public void SetTextWithoutNotify(string input) { text = input; }
     }
 }
