@@ -1,16 +1,20 @@
+using System.Collections.Generic;
 using UnityEngine;
 using UnityEngine.UI;
 using AllProjectResource;
 
 /// <summary>
-/// The album of the loaded room's cats and items: its tabs fill the portraits, an unlocked one with
-/// its sprite, a locked one with the LockedPortrait ("catalog-000").
+/// The album of the loaded room's cats and items (its tabs fill the portraits, an unlocked one with
+/// its sprite, a locked one with the LockedPortrait "catalog-000"), the room selector, the question
+/// box, the gem shop and the new-cat card.
 /// </summary>
 public class InventoryManager : MonoBehaviour
 {
     public static InventoryManager instance;
     // Set while the share card shows a cat's sprite, so closing the bio keeps it loaded.
     public static bool isPosting;
+    // Set while a window that Escape closes is up.
+    public static bool isBlockedEscapeKey;
 
     public InventoryType currentType;
 
@@ -19,6 +23,12 @@ public class InventoryManager : MonoBehaviour
     public Image PortraitPrefab;
     public Sprite LockedPortrait;
     public GameObject Shop;
+    public GameObject RoomSelector;
+    public QuestionBox questionBox;
+    public NewCatShare NewCatCard;
+
+    // The rooms whose items are all found while the room they unlock (the next one) is still locked.
+    public List<int> notificatedRooms = new List<int>();
 
     void Awake()
     {
@@ -67,5 +77,32 @@ public class InventoryManager : MonoBehaviour
     public void EnableShop()
     {
         Shop.SetActive(true);
+    }
+
+    public void ToggleRoomSelector()
+    {
+        notificatedRooms.Clear();
+        for (int i = 1; i < RoomData.Rooms.Length; i++)
+        {
+            if (!PlayerPrefs.HasKey(RoomData.Rooms[i]) && PlayerPrefs.GetInt(RoomData.Rooms[i - 1] + "_UNLOCKED_ITEMS_COUNT") == RoomData.RoomsItemsCount[i - 1])
+            {
+                notificatedRooms.Add(i - 1);
+            }
+        }
+        RoomSelector.SetActive(!RoomSelector.activeSelf);
+    }
+
+    // Puts that room in place; ItemManager reads its cats and items on the next frame.
+    public void LoadRoom(int id)
+    {
+        RoomData.LoadRoom(id);
+        RoomSelector.SetActive(false);
+    }
+
+    // The card of the cat just bought.
+    public void EnableNewCatShare()
+    {
+        NewCatCard.EnableCatShareWithout(Cat.maincat.mRenderer.sprite);
+        NewCatCard.NewCatTitle.SetActive(true);
     }
 }
