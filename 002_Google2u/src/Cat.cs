@@ -227,6 +227,11 @@ public class Cat : MonoBehaviour
     // Shows the name of the skin the cat wears: the one given to it in this room, else the table's.
     public void UpdateCatName()
     {
+        // In a room loaded for the first time the cat wears no skin of that room yet.
+        if (!ItemManager.instance.RoomCats.ContainsKey(currentSkin))
+        {
+            return;
+        }
         int NameID = ItemManager.instance.RoomCats[currentSkin].nameID;
         CatName.text = PlayerPrefs.HasKey("CUSTOMNAME_" + NameID + RoomData.LoadName) ? PlayerPrefs.GetString("CUSTOMNAME_" + NameID + RoomData.LoadName) : LocalizeText.GetTextOnNameBIO((Google2u.Cats.rowIds)(NameID - 1));
     }
