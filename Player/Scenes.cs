@@ -143,6 +143,8 @@ public static partial class Scenes
         tutorial.BoutiqueTutorialWindow = Window("BoutiqueTutorial", windows, "Close");
         tutorial.WelcomeUpdateUI = Window("WelcomeUpdate", windows, "Close");
         Catalogue(canvas, gameUI, cat);
+
+        StoreScene(canvas);
     }
 
     /// <summary>A hidden window (or button) with its text and, if named, its button.</summary>
