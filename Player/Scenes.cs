@@ -12,6 +12,8 @@ public static partial class Scenes
 {
     public static void Register()
     {
+        // The native plug-ins' settings asset: the app's store id.
+        VoxelBusters.NativePlugins.NPSettings.Application.StoreIdentifier = "com.daldanex.kleptocats";
         SceneManager.Register(0, SplashScene);
         SceneManager.Register(1, MainScene);
         RegisterBasement();
@@ -107,7 +109,7 @@ public static partial class Scenes
         }
         GameObject travelMenu = Window("TravelMenu", canvas, "Send");
         GameObject disabledTravelMenu = Window("DisabledTravelMenu", canvas, "Close");
-        Window("BuyCatBanner", canvas, "Buy");
+        GameObject buyCatBanner = Window("BuyCatBanner", canvas, "Buy");
         GameObject dealWindow = Window("SpecialDeal", canvas, "Close");
         var deal = dealWindow.AddComponent<SpecialDeal>();
         deal.Deals = new[] { UI("Deal0", dealWindow), UI("Deal1", dealWindow) };
@@ -145,6 +147,7 @@ public static partial class Scenes
         Catalogue(canvas, gameUI, cat);
 
         StoreScene(canvas);
+        Banners(canvas, gameUI, buyCatBanner);
     }
 
     /// <summary>A hidden window (or button) with its text and, if named, its button.</summary>

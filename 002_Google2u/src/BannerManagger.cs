@@ -125,7 +125,7 @@ public class BannerManagger : MonoBehaviour
 
         if (!PlayerPrefs.HasKey("FIRSTBUYCAT"))
         {
-            CustomAnaliticsEvents.TutorrialEvent("Tutorial9");
+            AnaliticsEvents.TutorrialEvent("Tutorial9");
             PlayerPrefs.SetInt("FIRSTBUYCAT", 1);
         }
         StartCoroutine(DisableBannerAfterTime());
@@ -137,7 +137,7 @@ public class BannerManagger : MonoBehaviour
 
         if (!PlayerPrefs.HasKey("FIRSTBUYCAT"))
         {
-            CustomAnaliticsEvents.TutorrialEvent("Tutorial9");
+            AnaliticsEvents.TutorrialEvent("Tutorial9");
             PlayerPrefs.SetInt("FIRSTBUYCAT", 1);
         }
         StartCoroutine(DisableBannerNoDelay());
@@ -222,7 +222,7 @@ public class BannerManagger : MonoBehaviour
             }
 
 
-            if (AdsManager.instance.adReady && !AdBanner.activeInHierarchy)
+            if (adsmanager.instance.isAdReady && !AdBanner.activeInHierarchy)
             {
                 StartCoroutine(ShowAddBannerDelay());
             }
@@ -289,7 +289,7 @@ public class BannerManagger : MonoBehaviour
     {
 
         PlayerPrefs.SetInt("RateLocked", 1);
-        CustomAnaliticsEvents.RateUsGood();
+        AnaliticsEvents.RateUsGood();
         CloseRate();
 
         if (StandardPurchasingModule.Instance().appStore == AppStore.AmazonAppStore)
@@ -304,14 +304,14 @@ public class BannerManagger : MonoBehaviour
 
     public void DontRate()
     {
-        CustomAnaliticsEvents.RateUsBad();
+        AnaliticsEvents.RateUsBad();
         PlayerPrefs.SetInt("RateLocked", 1);
         CloseRate();
     }
 
     public void RemindLater()
     {
-        CustomAnaliticsEvents.RateUsLater();
+        AnaliticsEvents.RateUsLater();
         CloseRate();
     }
 

@@ -11,7 +11,7 @@ public class adsmanager : MonoBehaviour
     public Image AdsButton;
     IEnumerator AdRoutine;
     IEnumerator BannerRoutine;
-    bool isAdReady;
+    public bool isAdReady;
     bool OnAd;
 
     // Use this for initialization

@@ -63,6 +63,7 @@ namespace UnityEngine
         static string[] Size { get { return (Environment.GetEnvironmentVariable("UNITY_SCREEN") ?? "1080x1920").Split('x'); } }
         public static int width { get { return int.Parse(Size[0]); } }
         public static int height { get { return int.Parse(Size[1]); } }
-        public static ScreenOrientation orientation { get; set; }
+        // The device starts the way its screen is longer.
+        public static ScreenOrientation orientation { get; set; } = width > height ? ScreenOrientation.LandscapeLeft : ScreenOrientation.Portrait;
     }
 }
