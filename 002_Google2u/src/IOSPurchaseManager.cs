@@ -4,7 +4,7 @@ using System.Collections.Generic;
 using UnityEngine.UI;
 
 public class IOSPurchaseManager : MonoBehaviour {
-	public Dictionary<string,string> Prices;
+	public Dictionary<string,string> Prices = new Dictionary<string,string>();
 	public string[] CoinSKUS;
 	public Text[] PriceLabels;
 	public static IOSPurchaseManager instance = null;
@@ -18,9 +18,20 @@ public class IOSPurchaseManager : MonoBehaviour {
 		if (instance == null) {
 			instance = this;
 		}
+
+		IOSInAppPurchaseManager.OnStoreKitInitComplete += OnStoreKitInitComplete;
+		IOSInAppPurchaseManager.OnTransactionComplete += OnTransactionComplete;
+		ISN_Singleton<IOSInAppPurchaseManager>.Instance.LoadStore();
 	}
 	
 	public void InitGameCenter(){
+		if(!GameCenterManager.IsInitialized && !tryConnection) {
+			tryConnection = true;
+			GameCenterManager.OnAuthFinished += OnAuthFinished;
+			GameCenterManager.Init();
+		} else {
+			lockSend = false;
+		}
 	}
 	
 	
@@ -34,12 +45,22 @@ public class IOSPurchaseManager : MonoBehaviour {
 	}
 	
 	public void ReportScore(int Score){
+		if(GameCenterManager.IsInitialized) {
+			GameCenterManager.ReportScore(Score, "com.daldanex.kleptocats1.minigamescores");
+		} else {
+			lockSend = true;
+			StartCoroutine(LockScoreSubmit(Score));
+			InitGameCenter();
+		}
 	}
 
 	public void ReportScoreTwo(int Score){
 		
 		if(Score <= 0) {
 			return;
+		}
+		if(GameCenterManager.IsInitialized) {
+			GameCenterManager.ReportScore(Score, "com.daldanex.kleptocats1.minigamescores2");
 		}
 	}
 
@@ -48,12 +69,18 @@ public class IOSPurchaseManager : MonoBehaviour {
 		if(Score <= 0) {
 			return;
 		}
+		if(GameCenterManager.IsInitialized) {
+			GameCenterManager.ReportScore(Score, "com.daldanex.kleptocats1.minigamescores3");
+		}
 	}
 
 	public void ReportScoreFour(int Score){
 		
 		if(Score <= 0) {
 			return;
+		}
+		if(GameCenterManager.IsInitialized) {
+			GameCenterManager.ReportScore(Score, "com.daldanex.kleptocats1.minigamescores4");
 		}
 	}
 	
@@ -73,9 +100,17 @@ public class IOSPurchaseManager : MonoBehaviour {
 	}
 
 	public void TryPurchase (int ID){
+		if(_isInited) {
+			ISN_Singleton<IOSInAppPurchaseManager>.Instance.BuyProduct(instance.CoinSKUS[ID]);
+			AnaliticsEvents.ClickPurchaseButton();
+		}
 	}
 
 	public void TryPurchaseSKU (string iSKU){
+		if(_isInited) {
+			ISN_Singleton<IOSInAppPurchaseManager>.Instance.BuyProduct(iSKU);
+			AnaliticsEvents.ClickPurchaseButton();
+		}
 	}
 
 	void DrawLabels() {
@@ -124,32 +159,32 @@ public class IOSPurchaseManager : MonoBehaviour {
 			if(response.ProductIdentifier == IOSPurchaseManager.instance.CoinSKUS[0]) {
 			    ItemManager.instance.AddAndSaveGems (10);
 				if(temPr != null){
-				AnaliticsEvents.PurchaseIAPONE(temPr.Id, (decimal) temPr.Price, temPr.CurrencyCode, response.Receipt);
+				AnaliticsEvents.PurchaseIAPONE(temPr.Id, (decimal) temPr.Price, temPr.CurrencyCode, response.Receipt, null);
 		}
 			}
 			if(response.ProductIdentifier == IOSPurchaseManager.instance.CoinSKUS[1]) {
 				ItemManager.instance.AddAndSaveGems (25);
 				if(temPr != null){
-				AnaliticsEvents.PurchaseIAPTWO(temPr.Id, (decimal) temPr.Price, temPr.CurrencyCode, response.Receipt);
+				AnaliticsEvents.PurchaseIAPTWO(temPr.Id, (decimal) temPr.Price, temPr.CurrencyCode, response.Receipt, null);
 		}
 			}
 			if(response.ProductIdentifier == IOSPurchaseManager.instance.CoinSKUS[2]) {
 				ItemManager.instance.AddAndSaveGems (70);
 				if(temPr != null){
-				AnaliticsEvents.PurchaseIAPTHREE(temPr.Id, (decimal) temPr.Price, temPr.CurrencyCode, response.Receipt);
+				AnaliticsEvents.PurchaseIAPTHREE(temPr.Id, (decimal) temPr.Price, temPr.CurrencyCode, response.Receipt, null);
 		}
 			}
 			if(response.ProductIdentifier == IOSPurchaseManager.instance.CoinSKUS[3]) {
 				ItemManager.instance.AddAndSaveGems (200);
 				if(temPr != null){
-				AnaliticsEvents.PurchaseIAPFOUR(temPr.Id, (decimal) temPr.Price, temPr.CurrencyCode, response.Receipt);
+				AnaliticsEvents.PurchaseIAPFOUR(temPr.Id, (decimal) temPr.Price, temPr.CurrencyCode, response.Receipt, null);
 		}
 			}
 			if(response.ProductIdentifier == IOSPurchaseManager.instance.SaleONESKU) {
 				ItemManager.instance.AddAndSaveGems (20);
 				ItemManager.instance.AddCoins (1000);
 				if(temPr != null){
-					AnaliticsEvents.PurchaseIAPFOUR(temPr.Id, (decimal) temPr.Price, temPr.CurrencyCode, response.Receipt);
+					AnaliticsEvents.PurchaseIAPFOUR(temPr.Id, (decimal) temPr.Price, temPr.CurrencyCode, response.Receipt, null);
 				}
 
 
@@ -160,19 +195,19 @@ public class IOSPurchaseManager : MonoBehaviour {
 				ItemManager.instance.AddAndSaveGems (500);
 				ItemManager.instance.AddCoins (5000);
 				if(temPr != null){
-					AnaliticsEvents.PurchaseIAPFOUR(temPr.Id, (decimal) temPr.Price, temPr.CurrencyCode, response.Receipt);
+					AnaliticsEvents.PurchaseIAPFOUR(temPr.Id, (decimal) temPr.Price, temPr.CurrencyCode, response.Receipt, null);
 				}
 			}
 			if(response.ProductIdentifier == SaleButton.iOSIDs[2]) {
 				ItemManager.instance.AddAndSaveGems (60);
 				if(temPr != null){
-					AnaliticsEvents.PurchaseIAPFOUR(temPr.Id, (decimal) temPr.Price, temPr.CurrencyCode, response.Receipt);
+					AnaliticsEvents.PurchaseIAPFOUR(temPr.Id, (decimal) temPr.Price, temPr.CurrencyCode, response.Receipt, null);
 				}
 			}
 			if(response.ProductIdentifier == SaleButton.iOSIDs[3]) {
 				ItemManager.instance.AddCoins (10000);
 				if(temPr != null){
-					AnaliticsEvents.PurchaseIAPFOUR(temPr.Id, (decimal) temPr.Price, temPr.CurrencyCode, response.Receipt);
+					AnaliticsEvents.PurchaseIAPFOUR(temPr.Id, (decimal) temPr.Price, temPr.CurrencyCode, response.Receipt, null);
 				}
 			}
 			instance.ThankYou.SetActive (true);

@@ -12,6 +12,6 @@ public class InitPlayServicesButton : MonoBehaviour {
     }
     public void TapPlayButton()
     {
-        GameServicesManager.instance.ShowLeaderBoards();
+        AndroidPurchaseManager.instance.ShowLeaderBoards();
       }
 }

@@ -195,6 +195,7 @@ public class AndroidPurchaseManager : MonoBehaviour {
 		
 		if(result.isSuccess) {
 			_isInited = true;
+			instance.LoadAndWriteProducts(SA_Singleton<AndroidInAppPurchaseManager>.Instance.Inventory);
 		} else {
 		}
 		

@@ -33,8 +33,8 @@ namespace UnityEngine.Purchasing
         static Dictionary<string, Item> items;
         static Runner runner;
 
-        /// <summary>The listed product of that id, or null when the store does not sell it.</summary>
-        public static Item Find(string id)
+        /// <summary>Every listed product, by id.</summary>
+        public static Dictionary<string, Item> All()
         {
             if (items == null)
             {
@@ -42,8 +42,11 @@ namespace UnityEngine.Purchasing
                 if (string.IsNullOrEmpty(path)) path = Path.Combine(AppContext.BaseDirectory, "store-listing.json");
                 items = JsonSerializer.Deserialize<Dictionary<string, Item>>(File.ReadAllText(path), new JsonSerializerOptions { IncludeFields = true });
             }
-            return items.TryGetValue(id, out Item item) ? item : null;
+            return items;
         }
+
+        /// <summary>The listed product of that id, or null when the store does not sell it.</summary>
+        public static Item Find(string id) { return All().TryGetValue(id, out Item item) ? item : null; }
 
         /// <summary>Runs answer once the store's answer time has passed.</summary>
         public static void Later(Action answer)
