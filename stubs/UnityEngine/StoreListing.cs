@@ -53,7 +53,7 @@ namespace UnityEngine.Purchasing
         {
             if (runner == null)
             {
-                runner = new GameObject("Store").AddComponent<Runner>();
+                runner = new GameObject("StoreListing").AddComponent<Runner>();
                 Object.DontDestroyOnLoad(runner.gameObject);
             }
             runner.StartCoroutine(Wait(answer));
