@@ -146,7 +146,7 @@ public static partial class Scenes
         tutorial.WelcomeUpdateUI = Window("WelcomeUpdate", windows, "Close");
         Catalogue(canvas, gameUI, cat);
 
-        StoreScene(canvas);
+        StoreScene(canvas, gameUI);
         Banners(canvas, gameUI, buyCatBanner);
     }
 
