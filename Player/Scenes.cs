@@ -144,9 +144,8 @@ public static partial class Scenes
         tutorial.BuyCatTutorial = Window("BuyCatTutorial", windows, "Close");
         tutorial.BoutiqueTutorialWindow = Window("BoutiqueTutorial", windows, "Close");
         tutorial.WelcomeUpdateUI = Window("WelcomeUpdate", windows, "Close");
-        Catalogue(canvas, gameUI, cat);
-
-        StoreScene(canvas, gameUI);
+        GameObject shop = Catalogue(canvas, gameUI, cat);
+        StoreScene(canvas, gameUI, shop);
         Banners(canvas, gameUI, buyCatBanner);
     }
 

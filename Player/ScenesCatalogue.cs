@@ -5,7 +5,8 @@ using UnityEngine.UI;
 
 public static partial class Scenes
 {
-    static void Catalogue(GameObject canvas, GameObject gameUI, Cat cat)
+    /// <summary>Returns the gem shop window, which the store fills.</summary>
+    static GameObject Catalogue(GameObject canvas, GameObject gameUI, Cat cat)
     {
         cat.CatName = UI("CatName", gameUI, typeof(Text)).GetComponent<Text>();
         Resources.RegisterPrefab("UI/Portrait", () => UI("Portrait", null, typeof(Image), typeof(Button)));
@@ -51,6 +52,7 @@ public static partial class Scenes
         inventory.questionBox = box.AddComponent<QuestionBox>();
         inventory.questionBox.QuestionText = Label("Text", box);
         inventory.RoomSelector = RoomSelector(inventory.gameObject);
+        return inventory.Shop;
     }
 
     static Text Label(string name, GameObject parent) { return UI(name, parent, typeof(Text)).GetComponent<Text>(); }

@@ -1,5 +1,5 @@
 // The main scene's store: the Unity IAP store (HyperStoreManager, AdjustPurchaseManager), the Android
-// and iOS store managers, the shop window with its gem packs' price labels and the weekly sale, the
+// and iOS store managers, the gem shop (InventoryManager.Shop) filled with its gem packs' price labels and the weekly sale, the
 // thank-you window and the leaderboard button.
 using HyperStore;
 using UnityEngine;
@@ -7,7 +7,7 @@ using UnityEngine.UI;
 
 public static partial class Scenes
 {
-    static void StoreScene(GameObject canvas, GameObject gameUI)
+    static void StoreScene(GameObject canvas, GameObject gameUI, GameObject shop)
     {
         GameObject store = Make("Store", null, typeof(HyperStoreManager), typeof(AdjustPurchaseManager), typeof(AndroidPurchaseManager), typeof(IOSPurchaseManager));
         var android = store.GetComponent<AndroidPurchaseManager>();
@@ -19,8 +19,6 @@ public static partial class Scenes
         ios.SaleONESKU = SaleButton.iOSIDs[0];
         android.ThankYou = ios.ThankYou = Window("ThankYou", canvas, "Ok");
 
-        GameObject shop = UI("Shop", canvas, typeof(Image));
-        shop.GetComponent<Image>().sprite = Art("Shop");
         for (int i = 0; i < 4; i++)
         {
             GameObject pack = Product("GemPack" + (i + 1), shop, i);

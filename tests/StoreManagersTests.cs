@@ -20,8 +20,8 @@ public class StoreManagersTests
         string listing = Path.Combine(run.DataPath, "listing.json");
         File.WriteAllText(listing, "{\"" + prefix + "gempack1\": {\"title\": \"10 gems\", \"price\": 1.09, \"currency\": \"EUR\"}}");
         run.Settings["STORE_LISTING"] = listing;
-        run.Play("wait 10", "show Canvas/Shop");
-        string shop = run.After("show Canvas/Shop");
+        run.Play("wait 10", "call Inventory InventoryManager.EnableShop", "show GemShop");
+        string shop = run.After("show GemShop");
         Assert.Matches("GemPack1 .*\n.*\n    StorePrice text=\"1.09 EUR\"", shop);
         Assert.Contains("StorePrice text=\"\"", shop);
         Assert.Contains("StorePrice text=\"8.49 EUR\"", shop);

@@ -9,9 +9,9 @@ public class StoreTests
     public void StoreLabelsShowDashesUntilTheStoreIsUpThenPrices()
     {
         var run = new GameRun().Seed(new { LastTutorialPath = Played });
-        run.Play("wait 7.5", "show Canvas/Shop/GemPack1", "wait 2", "show Canvas/Shop/GemPack4");
-        Assert.Contains("Price text=\"--\"", run.After("show Canvas/Shop/GemPack1"));
-        Assert.Contains("Price text=\"9.99 USD\"", run.After("show Canvas/Shop/GemPack4"));
+        run.Play("wait 7.5", "call Inventory InventoryManager.EnableShop", "wait 0.1", "show GemShop/GemPack1", "wait 2", "show GemShop/GemPack4");
+        Assert.Contains("Price text=\"--\"", run.After("show GemShop/GemPack1"));
+        Assert.Contains("Price text=\"9.99 USD\"", run.After("show GemShop/GemPack4"));
     }
 
     [Fact]
@@ -38,8 +38,8 @@ public class StoreTests
     public void WeeklySaleRollsOnFirstOpeningThenCyclesOnceItsDatePasses()
     {
         var run = new GameRun().Seed(new { LastTutorialPath = Played });
-        run.Play("wait 8", "call PlayerPrefs.GetInt SaleSet", "scene 1", "wait 1", "call PlayerPrefs.GetInt SaleSet",
-            "call PlayerPrefs.SetString NEXT_WEEKLY_SALE 0", "scene 1", "wait 1", "call PlayerPrefs.GetInt SaleSet", "show SaleButton");
+        run.Play("wait 8", "call Inventory InventoryManager.EnableShop", "call PlayerPrefs.GetInt SaleSet", "scene 1", "wait 1", "call PlayerPrefs.GetInt SaleSet",
+            "call PlayerPrefs.SetString NEXT_WEEKLY_SALE 0", "scene 1", "wait 1", "call Inventory InventoryManager.EnableShop", "call PlayerPrefs.GetInt SaleSet", "show SaleButton");
         int first = int.Parse(run.Results()[0].Substring(2)), next = (first + 1) % 4;
         Assert.InRange(first, 0, 3);
         Assert.Equal(new[] { "= " + first, "= " + first, "= " + next }, run.Results());
@@ -52,11 +52,11 @@ public class StoreTests
     public void BlockedButtonShowsWhileWaitUntilSundayIsSetAndARollClearsIt()
     {
         var run = new GameRun().Seed(new { LastTutorialPath = Played, SaleSet = 3, WaitUntilSunday = 1, NEXT_WEEKLY_SALE = Days(2) });
-        run.Play("wait 8", "show WeeklySale");
+        run.Play("wait 8", "call Inventory InventoryManager.EnableShop", "show WeeklySale");
         Assert.Contains("  SaleButton (off)\n  SaleBlocked image", run.After("show WeeklySale"));
 
         var rolled = new GameRun().Seed(new { LastTutorialPath = Played, SaleSet = 3, WaitUntilSunday = 1, NEXT_WEEKLY_SALE = Days(-1) });
-        rolled.Play("wait 8", "show WeeklySale");
+        rolled.Play("wait 8", "call Inventory InventoryManager.EnableShop", "show WeeklySale");
         Assert.Contains("Sale0 image", rolled.After("show WeeklySale"));
         Assert.Contains("SaleBlocked (off)", rolled.After("show WeeklySale"));
         Assert.Equal("0", rolled.Pref("WaitUntilSunday"));
