@@ -6,7 +6,9 @@ using UnityEngine.UI;
 public enum eRewardType
 {
     coin,
-    life
+    life,
+    gem,
+    none
 };
 
 public class BubblePopper : MonoBehaviour {
@@ -25,12 +27,12 @@ public class BubblePopper : MonoBehaviour {
     {
         mAnimator = GetComponent<Animator>();
         rectTransform = GetComponent<RectTransform>();
-        while (MiniGameManager.instance == null)
+        while (GamePoppeer.instance == null)
         {
             yield return null;
         }
 
-        MiniGameManager.instance.GameEnded += new MiniGameManager.GamePopperEvent(ForceDisable);
+        GamePoppeer.instance.GameEnded += new GamePoppeer.GamePopperEvent(ForceDisable);
 
     }
 	
@@ -69,7 +71,7 @@ public class BubblePopper : MonoBehaviour {
         mAnimator.SetTrigger("SelfPop");
 
         yield return new WaitForFixedUpdate();
-        MiniGame1.instance.ReturnPopper(this);
+        GamePoppeer.instance.ReturnPopper(this);
     }
 
     public void Tap()
@@ -85,12 +87,12 @@ public class BubblePopper : MonoBehaviour {
                 {
                     SoundManager.instance.PlaySound("Coin get");
                     ItemManager.instance.AddCoins(2);
-                    MiniGameManager.instance.score = 1;
+                    GamePoppeer.instance.UpdatePopText(); GamePoppeer.PopCount++;
                     GetComponent<Image>().raycastTarget = false;
                 }
                 else
                 {
-                    MiniGameManager.instance.score = 1;
+                    GamePoppeer.instance.UpdatePopText(); GamePoppeer.PopCount++;
                 }
             }
             
@@ -111,7 +113,7 @@ public class BubblePopper : MonoBehaviour {
         
 
         yield return new WaitForSeconds(0.8f);
-        MiniGame1.instance.ReturnPopper(this);//throw the popper back into the queue
+        GamePoppeer.instance.ReturnPopper(this);//throw the popper back into the queue
     }
 
 
@@ -122,8 +124,8 @@ public class BubblePopper : MonoBehaviour {
     public void ForceDisable()
     {
         StopAllCoroutines();
-        MiniGameManager.instance.GameEnded -= new MiniGameManager.GamePopperEvent(ForceDisable);
-        MiniGame1.instance.ReturnPopper(this);//throw the popper back into the queue
+        GamePoppeer.instance.GameEnded -= new GamePoppeer.GamePopperEvent(ForceDisable);
+        GamePoppeer.instance.ReturnPopper(this);//throw the popper back into the queue
         gameObject.SetActive(false);
         Destroy(gameObject);
     }
