@@ -147,6 +147,7 @@ public static partial class Scenes
         GameObject shop = Catalogue(canvas, gameUI, cat);
         StoreScene(canvas, gameUI, shop);
         Banners(canvas, gameUI, buyCatBanner);
+        Minigames(canvas, triggers[0].lObject, travelMenu);
     }
 
     /// <summary>A hidden window (or button) with its text and, if named, its button.</summary>

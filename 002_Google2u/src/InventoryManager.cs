@@ -96,6 +96,7 @@ public class InventoryManager : MonoBehaviour
     public void LoadRoom(int id)
     {
         RoomData.LoadRoom(id);
+        GamePoppeer.instance.UpdateMiniGameButton();
         RoomSelector.SetActive(false);
     }
 
