@@ -398,6 +398,9 @@ public class GamePoppeer : MonoBehaviour
 		for (int i = 0; i < CreatedPoppers.Count; i++) {
 			CreatedPoppers[i].ForceDisable();
 		}
+		// ForceDisable destroys the bubbles: the pools start again empty and grow as bubbles spawn.
+		CreatedPoppers.Clear();
+		Poppers.Clear();
 	}
 
 
