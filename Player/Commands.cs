@@ -85,8 +85,13 @@ public static class Commands
             args = words.Skip(2).ToList();
         }
         MethodInfo m = type.GetMethods(BindingFlags.Public | (target == null ? BindingFlags.Static : BindingFlags.Instance) | BindingFlags.FlattenHierarchy)
-            .FirstOrDefault(x => x.Name == method && args.Count <= x.GetParameters().Length && args.Count >= x.GetParameters().Count(p => !p.IsOptional))
-            ?? throw new ArgumentException("no method " + type.Name + "." + method + " taking " + args.Count + " arguments");
+            .FirstOrDefault(x => x.Name == method && args.Count <= x.GetParameters().Length && args.Count >= x.GetParameters().Count(p => !p.IsOptional));
+        if (m == null && target == null && args.Count == 0 && type.GetField(method, BindingFlags.Public | BindingFlags.Static) is FieldInfo field)
+        {
+            Console.WriteLine("= " + field.GetValue(null));
+            return;
+        }
+        if (m == null) throw new ArgumentException("no method " + type.Name + "." + method + " taking " + args.Count + " arguments");
         ParameterInfo[] ps = m.GetParameters();
         var values = new object[ps.Length];
         for (int i = 0; i < ps.Length; i++) values[i] = i < args.Count ? Convert(args[i], ps[i].ParameterType) : ps[i].DefaultValue;
@@ -155,12 +160,19 @@ public static class Commands
         {
             if (c is Text label) text.Append(" text=\"").Append(label.text).Append('"');
             if (c is InputField field) text.Append(" input=\"").Append(field.text).Append('"');
-            if (c is Image image) text.Append(" image=").Append(image.sprite != null ? image.sprite.name : "none").Append(Alpha(image.color.a)).Append(image.fillAmount < 1 ? " fill=" + image.fillAmount.ToString("0.###", CultureInfo.InvariantCulture) : "");
-            if (c is SpriteRenderer sr) text.Append(" sprite=").Append(sr.sprite != null ? sr.sprite.name : "none").Append(Alpha(sr.color.a));
+            if (c is Image image) text.Append(" image=").Append(Name(image.sprite)).Append(Alpha(image.color.a)).Append(image.fillAmount < 1 ? " fill=" + image.fillAmount.ToString("0.###", CultureInfo.InvariantCulture) : "");
+            if (c is SpriteRenderer sr) text.Append(" sprite=").Append(Name(sr.sprite)).Append(Alpha(sr.color.a));
             if (c is Selectable s && !s.interactable) text.Append(" (not interactable)");
         }
         text.AppendLine();
         foreach (Transform child in t) Show(child, depth + 1, text);
+    }
+
+    /// <summary>A sprite's name; one made from a texture at run time (nameless) by its size.</summary>
+    static string Name(Sprite s)
+    {
+        if (s == null) return "none";
+        return s.name == "" && s.texture != null ? "texture " + s.texture.width + "x" + s.texture.height : s.name;
     }
 
     static string Alpha(float a) { return a < 1 ? " alpha=" + a.ToString("0.##", CultureInfo.InvariantCulture) : ""; }

@@ -139,6 +139,7 @@ public static partial class Scenes
         tutorial.BuyCatTutorial = Window("BuyCatTutorial", windows, "Close");
         tutorial.BoutiqueTutorialWindow = Window("BoutiqueTutorial", windows, "Close");
         tutorial.WelcomeUpdateUI = Window("WelcomeUpdate", windows, "Close");
+        CrossPromo();
     }
 
     /// <summary>A hidden window (or button) with its text and, if named, its button.</summary>

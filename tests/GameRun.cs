@@ -6,7 +6,11 @@ public sealed class GameRun
 {
     public readonly string DataPath = Path.Combine(Path.GetTempPath(), "game-test-" + Guid.NewGuid().ToString("N"));
     public string Output { get; private set; } = "";
-    public Dictionary<string, string> Settings = new Dictionary<string, string> { { "UNITY_SEED", "7" } };
+    /// <summary>The cross-promotion list goes to a closed loopback port unless a test serves it.</summary>
+    public Dictionary<string, string> Settings = new Dictionary<string, string>
+    {
+        { "UNITY_SEED", "7" }, { "UNITY_URL_MAP", RensaVia.CrossPromotion.CrossPromotionState.URL + "=http://127.0.0.1:9/" },
+    };
 
     public string Play(params string[] commands)
     {

@@ -82,6 +82,22 @@ public class AnaliticsEvents : MonoBehaviour {
 		Analytics.CustomEvent("Clicked Notification", new Dictionary<string, object>{});
 	}
 	
+	public static void ShowBannersPromo(){
+		Analytics.CustomEvent("Show Banners Promo", new Dictionary<string, object>{});
+	}
+	
+	public static void ShowCrossPromo(string game){
+		Analytics.CustomEvent("Show Cross Promo", new Dictionary<string, object>{{"game", game}});
+	}
+	
+	public static void ClickCrossPromo(string game){
+		Analytics.CustomEvent("Click Cross Promo", new Dictionary<string, object>{{"game", game}});
+	}
+	
+	public static void ClickBannerPromo(string game){
+		Analytics.CustomEvent("Click Banner Promo", new Dictionary<string, object>{{"game", game}});
+	}
+	
 	public static void FeedCatEvent(){
 		Analytics.CustomEvent("Feed Cat", new Dictionary<string, object>{});
 	}

@@ -95,6 +95,6 @@ public class HyperCrossActions : MonoBehaviour
         // crossPromoBanners must be assigned in the inspector.
         crossPromoBanners.SetActive(true);
         
-        CustomAnaliticsEvents.ShowBannersPromo();    
+        AnaliticsEvents.ShowBannersPromo();    
     }
 }

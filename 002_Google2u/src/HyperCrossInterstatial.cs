@@ -122,14 +122,14 @@ public class HyperCrossInterstatial : MonoBehaviour
             if (hasBeenLoaded && !cancelLoad) {
                 uiGO.SetActive(true);
                 InventoryManager.isBlockedEscapeKey = true;
-				CustomAnaliticsEvents.ShowCrossPromo (game.name);
+				AnaliticsEvents.ShowCrossPromo (game.name);
             }
         }
     }
 
     public void ClickBanner(string value)
     {
-        CustomAnaliticsEvents.ClickCrossPromo(value);
+        AnaliticsEvents.ClickCrossPromo(value);
     }
 
     /// <summary>
@@ -152,7 +152,7 @@ public class HyperCrossInterstatial : MonoBehaviour
     }
 
     public void ClickPromo(){
-        CustomAnaliticsEvents.ClickCrossPromo(game.name);
+        AnaliticsEvents.ClickCrossPromo(game.name);
     }
 
     private void OnDisable(){

@@ -107,6 +107,6 @@ public class HyperCrossPromo : MonoBehaviour
     public void ClickBannerPromo(int value)
     {
         // value is the banner index, 0 to 2.
-        CustomAnaliticsEvents.ClickBannerPromo(gameNames[value]);
+        AnaliticsEvents.ClickBannerPromo(gameNames[value]);
     }
 }

@@ -5,7 +5,7 @@ using System.Collections.Generic;
 
 namespace UnityEngine
 {
-    public class Sprite : Object { }
+    public partial class Sprite : Object { }
 
     public class Renderer : Component { }
 

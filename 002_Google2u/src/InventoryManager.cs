@@ -1,0 +1,6 @@
+using UnityEngine;
+
+public class InventoryManager : MonoBehaviour
+{
+    public static bool isBlockedEscapeKey;
+}
