@@ -148,6 +148,7 @@ public static partial class Scenes
         StoreScene(canvas, gameUI, shop);
         Banners(canvas, gameUI, buyCatBanner);
         Minigames(canvas, triggers[0].lObject, travelMenu);
+        CrossPromo();
     }
 
     /// <summary>A hidden window (or button) with its text and, if named, its button.</summary>

@@ -11,7 +11,7 @@ public static partial class Scenes
         ads.AdsButton = Picture("AdsButton", gameUI, "AdsButton");
         ads.AdsButton.gameObject.AddComponent<Button>();
 
-        var banners = Make("Banners", null, typeof(BannerManagger)).GetComponent<BannerManagger>();
+        var banners = Make("BannerManagger", null, typeof(BannerManagger)).GetComponent<BannerManagger>();
         banners.AdBanner = Window("AdBanner", canvas, "Watch");
         banners.AdBellBanner = Window("AdBellBanner", canvas, "Watch");
         banners.BuyCatBanner = buyCatBanner;

@@ -43,8 +43,8 @@ public class BannerTests
     public void RatingAnswersDecideIfItAsksAgain(string answer, string askedAgain)
     {
         var run = new GameRun().Seed(new { LastTutorialPath = Played, TheftCount = 12 });
-        run.Play("wait 15", "call Cat Cat.SendCat", "wait 1.3", "call Banners BannerManagger." + answer,
-            "call Cat Cat.ForceCatReturn", "call Banners BannerManagger.EnableRate", "show Canvas/RateUs");
+        run.Play("wait 15", "call Cat Cat.SendCat", "wait 1.3", "call BannerManagger BannerManagger." + answer,
+            "call Cat Cat.ForceCatReturn", "call BannerManagger BannerManagger.EnableRate", "show Canvas/RateUs");
         Assert.Equal(askedAgain == "1", !run.After("show Canvas/RateUs").StartsWith("RateUs (off)"));
         Assert.Equal(answer == "Rate", run.Output.Contains("[store link] com.daldanex.kleptocats\n"));
     }

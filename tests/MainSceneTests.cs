@@ -82,7 +82,7 @@ public class MainSceneTests
     {
         var run = new GameRun().Seed(new { LastTutorialPath = Played, TheftCount = 7 });
         run.Play("wait 15", "show Canvas/GameUI", "show Canvas/SpecialDeal");
-        Assert.Contains("  MiniGamesButton\n    Highlight (off)\n  BellButton\n    Highlight\n", run.After("show Canvas/GameUI"));
+        Assert.Contains("  MiniGamesButton image=minigame_popper\n    Highlight (off)\n  BellButton\n    Highlight\n", run.After("show Canvas/GameUI"));
         Assert.DoesNotContain("Tutorial8", run.Output);
         Assert.Contains("[analytics] Tutorial11", run.Output);
         Assert.Contains("  Deal1\n", run.After("show Canvas/SpecialDeal"));
