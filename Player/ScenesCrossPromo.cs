@@ -29,6 +29,9 @@ public static partial class Scenes
         interstitial.uiGO = UI("Interstitial", root);
         interstitial.background = UI("Background", interstitial.uiGO, typeof(Image));
         interstitial.webPageBtn = UI("GoToWeb", interstitial.uiGO, typeof(Button), typeof(GoToWeb)).GetComponent<GoToWeb>();
+        // Its close button (HideShowGO.HideGameObject) and Escape hide it.
+        interstitial.uiGO.AddComponent<HideShowGO>().goToHideOnEscape = interstitial.uiGO;
+        UI("Close", interstitial.uiGO, typeof(Button));
         interstitial.uiGO.SetActive(false);
     }
 }

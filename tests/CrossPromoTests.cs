@@ -80,14 +80,16 @@ public class CrossPromoTests
     }
 
     [Fact]
-    public void AfterTheTutorialTheInterstitialShowsAnotherGameAndBlocksEscape()
+    public void AfterTheTutorialTheInterstitialShowsAnotherGameAndBlocksEscapeUntilEscapeHidesIt()
     {
         using var server = new CrossPromoServer();
         var run = Run(server).Seed(new Dictionary<string, object> { { Tutorial, 1 } });
         run.Play("wait 13", "call InventoryManager.isBlockedEscapeKey", "show Interstitial",
-            "call Interstitial/GoToWeb GoToWeb.OpenWebPage", $"call {Root} HyperCrossInterstatial.ClickPromo");
+            "call Interstitial/GoToWeb GoToWeb.OpenWebPage", $"call {Root} HyperCrossInterstatial.ClickPromo",
+            "key Escape", "wait 0.1", "call InventoryManager.isBlockedEscapeKey", "show " + Root + "/Interstitial");
         Assert.Equal("Bubbles", Shown(run));
-        Assert.Equal(new[] { "= True" }, run.Results());
+        Assert.Equal(new[] { "= True", "= False" }, run.Results());
+        Assert.Equal("Interstitial (off)\n", run.After("show " + Root + "/Interstitial"));
         Assert.Contains("[analytics] Show Cross Promo game=Bubbles", run.Output);
         Assert.Contains("[open] https://example.com/android/bubbles", run.Output);
         Assert.Contains("[analytics] Click Cross Promo game=Bubbles", run.Output);
