@@ -8,6 +8,9 @@ public static class Program
 {
     public static void Main()
     {
+        // The cross-promotion server can't be had: by default its address goes to the local replacement.
+        if (string.IsNullOrEmpty(Environment.GetEnvironmentVariable("UNITY_URL_MAP")))
+            Environment.SetEnvironmentVariable("UNITY_URL_MAP", RensaVia.CrossPromotion.CrossPromotionState.URL + "=http://127.0.0.1:8765/games.json");
         Scenes.Register();
         SceneManager.Build(0, LoadSceneMode.Single);
         string line;
