@@ -74,6 +74,7 @@ public class RoomSelectorTests
         Assert.Equal("", run.After("call RoomCard(Clone)/Load[1] ButtonLoadRoom.CallLoad 1"));
         Assert.StartsWith("RoomSelector image=RoomSelector\n", run.After("show Inventory/RoomSelector"));
         Assert.StartsWith("Room2(Clone) sprite=Room2\n", run.After("show Room2(Clone)"));
+        Assert.StartsWith("Cat sprite=skin_1\n", run.After("show Cat"));
         Assert.Contains("Name text=\"The Bedroom\"\n    Items text=\"100 / 162\"\n    Cats text=\"0 / 100\"\n    Lock (off)\n    Load\n", run.After("show RoomSelector/Rooms"));
         Assert.Contains("Name text=\"The Patio\"\n    Items text=\"55 / 108\"\n    Cats text=\"1 / 30\"\n    Lock (off)\n    Load (not interactable)", run.After("show RoomSelector/Rooms"));
         Assert.Equal("1", run.Pref("LastCatRoom"));

@@ -215,6 +215,11 @@ public class Cat : MonoBehaviour
         {
             ShowSkin(PlayerPrefs.GetInt("CURRENTSKIN" + RoomData.LoadName));
         }
+        else
+        {
+            // A room the cat has not worn a skin in yet: it shows the room's first cat.
+            ShowSkin(0);
+        }
     }
 
     void ShowSkin(int SkinID)
@@ -227,11 +232,6 @@ public class Cat : MonoBehaviour
     // Shows the name of the skin the cat wears: the one given to it in this room, else the table's.
     public void UpdateCatName()
     {
-        // In a room loaded for the first time the cat wears no skin of that room yet.
-        if (!ItemManager.instance.RoomCats.ContainsKey(currentSkin))
-        {
-            return;
-        }
         int NameID = ItemManager.instance.RoomCats[currentSkin].nameID;
         CatName.text = PlayerPrefs.HasKey("CUSTOMNAME_" + NameID + RoomData.LoadName) ? PlayerPrefs.GetString("CUSTOMNAME_" + NameID + RoomData.LoadName) : LocalizeText.GetTextOnNameBIO((Google2u.Cats.rowIds)(NameID - 1));
     }
