@@ -43,11 +43,12 @@ public class BasementTests
     }
 
     [Fact]
-    public void RestartSceneReloadsTheSplash()
+    public void RestartSceneDropsTheCrossPromotionAndReloadsTheSplash()
     {
         var run = new GameRun();
-        run.Play("scene 3", "wait 0.5", "show", "wait 1.5", "show");
-        Assert.Equal("Transition\n", run.After("show"));
+        run.Play("wait 12", "scene 3", "wait 0.5", "show", "wait 1.5", "show");
+        Assert.Contains("Transition\n", run.After("show"));
+        Assert.DoesNotContain("CrossPromo_IntersitialAndBanners", run.After("show"));
         Assert.Contains("Pause", run.Output);
         Assert.Contains("SplashCanvas\n", run.Output);
     }
