@@ -128,11 +128,12 @@ public class CrossPromoTests
         var values = Cached("http://127.0.0.1:9/", 1, ("CatGame", 2), ("Racer", 2), ("Garden", 0), ("Bubbles", 0));
         values[Tutorial] = 1;
         values["ImgIntersitial"] = cachedImage;
+        values["WebLink"] = "https://example.com/android/puzzle";
         var run = new GameRun().Seed(values);
         run.Play("wait 13", "show Interstitial", "call Interstitial/GoToWeb GoToWeb.OpenWebPage");
         Assert.Contains("No internet conection or couldn't download the image", run.Output);
         Assert.Equal("Puzzle", Shown(run));
-        Assert.Contains("[open] https://example.com/android/racer", run.Output);
+        Assert.Contains("[open] https://example.com/android/puzzle", run.Output);
 
         values = Cached("http://127.0.0.1:9/", 25, ("CatGame", 2), ("Racer", 2), ("Garden", 0), ("Bubbles", 0));
         values[Tutorial] = 1;

@@ -165,7 +165,6 @@ public class HyperCrossInterstatial : MonoBehaviour
         if(game != null && !usingMemory){
             SetPicture(game.intersitial, true);
             webPageBtn.SetWebLink(Application.platform == RuntimePlatform.Android ? game.androidLink: game.iOSLink);
-            PlayerPrefs.SetString("WebLink", Application.platform == RuntimePlatform.Android ? game.androidLink: game.iOSLink);
             
         } else {
             webPageBtn.SetWebLink(PlayerPrefs.GetString("WebLink"));
@@ -199,6 +198,7 @@ public class HyperCrossInterstatial : MonoBehaviour
 
                 usingMemory = true;
                 hasBeenLoaded = true;
+                Refresh();
             }
         } else {
             www.LoadImageIntoTexture (texture);
@@ -207,8 +207,9 @@ public class HyperCrossInterstatial : MonoBehaviour
 
             usingMemory = false;
             hasBeenLoaded = true;
-            // Stored as Base64 PNG for the next offline launch.
+            // Stored as Base64 PNG for the next offline launch, with its link.
             PlayerPrefs.SetString("ImgIntersitial", System.Convert.ToBase64String(texture.EncodeToPNG()));
+            PlayerPrefs.SetString("WebLink", Application.platform == RuntimePlatform.Android ? game.androidLink: game.iOSLink);
         }
     }
 

@@ -1,7 +1,7 @@
 // Stand-in for the Unity engine's web access: WWW and UnityEngine.Networking's UnityWebRequest and
 // DownloadHandler. Requests are real: http(s) through HttpClient, file:// from the disk. UNITY_URL_MAP
 // (`from=to`) rewrites an address that starts with `from` to start with `to` instead. A request is
-// answered before the coroutine that waits for it goes on (the loop waits for the answer), so
+// answered from the next frame on, and the loop waits for the answer before the coroutine goes on, so
 // simulated runs repeat.
 using System;
 using System.IO;
@@ -57,10 +57,12 @@ namespace UnityEngine
     public class WWW : CustomYieldInstruction
     {
         readonly Task<WebAnswer> request;
+        bool queried;
 
         public WWW(string url) { request = Web.Get(url); }
 
-        public override bool keepWaiting { get { request.Wait(); return false; } }
+        // A download takes at least a frame: the answer is seen from the next frame on.
+        public override bool keepWaiting { get { if (!queried) { queried = true; return true; } request.Wait(); return false; } }
 
         public string error { get { return request.Result.error; } }
         public string text { get { return Encoding.UTF8.GetString(request.Result.data); } }
