@@ -31,7 +31,7 @@ public class StoreTests
         run.Play("wait 10", "call Store HyperStoreManager.BuyProduct 6", "wait 2");
         Assert.Contains("Buy sale with index: 6", run.Output);
         Assert.Matches("\\[test\\] verified com.daldanex.kleptocats.gempacksale receipt \\{\"Store\":\"GooglePlay\",\"TransactionID\":\"\\w+\",\"Payload\":\"com.daldanex.kleptocats.gempacksale\"\\}", run.Output);
-        Assert.Empty(run.Output.Split('\n').Where(line => line.Contains("Exception")));
+        Assert.DoesNotContain(run.Output.Split('\n'), line => line.Contains("Exception"));
     }
 
     [Fact]
