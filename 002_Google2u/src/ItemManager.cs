@@ -129,10 +129,7 @@ public class ItemManager : MonoBehaviour
 
     public void UseAndSaveGems(int Price)
     {
-        Gems -= Price;
-        PlayerPrefs.SetInt("Gems", Gems);
-        PlayerPrefs.Save();
-        UpdateLabels();
+        AddAndSaveGems(-Price);
     }
 
     void UpdateLabels()

@@ -1,8 +1,8 @@
 // Stand-in for the Unity engine's web access: WWW and UnityEngine.Networking's UnityWebRequest and
 // DownloadHandler. Requests are real: http(s) through HttpClient, file:// from the disk. UNITY_URL_MAP
-// (`from=to`) rewrites an address that starts with `from` to start with `to` instead. A request is
-// answered from the next frame on, and the loop waits for the answer before the coroutine goes on, so
-// simulated runs repeat.
+// (`from=to`) rewrites an address that starts with `from` to start with `to` instead. A WWW is
+// answered from the next frame on, a UnityWebRequest when it is sent; the loop waits for the answer
+// before the coroutine goes on, so simulated runs repeat.
 using System;
 using System.IO;
 using System.Net.Http;
