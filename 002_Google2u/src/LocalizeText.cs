@@ -1,5 +1,4 @@
 using System;
-using System.Collections;
 using UnityEngine;
 using UnityEngine.UI;
 using Google2u;
@@ -17,18 +16,6 @@ public static class LocalizeText
         SystemLanguage.English, SystemLanguage.Spanish, SystemLanguage.French, SystemLanguage.Portuguese,
         SystemLanguage.Russian, SystemLanguage.ChineseSimplified, SystemLanguage.ChineseTraditional,
         SystemLanguage.Japanese, SystemLanguage.German, SystemLanguage.Italian, SystemLanguage.Korean
-    };
-
-    static readonly IList[] CatTables =
-    {
-        Cats.Instance.Rows, Cats2.Instance.Rows, Cats3.Instance.Rows, Cats4.Instance.Rows, Cats5.Instance.Rows, Cats6.Instance.Rows,
-        Cats7.Instance.Rows, Cats8.Instance.Rows, Cats9.Instance.Rows, Cats10.Instance.Rows, Cats11.Instance.Rows
-    };
-
-    static readonly IList[] ItemTables =
-    {
-        Items.Instance.Rows, items2.Instance.Rows, Items3.Instance.Rows, Items4.Instance.Rows, Items5.Instance.Rows, Items6.Instance.Rows,
-        Items7.Instance.Rows, Items8.Instance.Rows, Items9.Instance.Rows, Items10.Instance.Rows, Items11.Instance.Rows
     };
 
     // A bio area holds this many characters a line.
@@ -59,17 +46,17 @@ public static class LocalizeText
 
     public static string GetTextOnNameBIO(Cats.rowIds row)
     {
-        return ((IGoogle2uRow)CatTables[RoomData.LevelId][(int)row]).GetStringDataByIndex(0);
+        return ((IGoogle2uRow)RoomData.CatTables[RoomData.LevelId][(int)row]).GetStringDataByIndex(0);
     }
 
     public static string GetTextOnRowBIO(Cats.rowIds row)
     {
-        return GetText((IGoogle2uRow)CatTables[RoomData.LevelId][(int)row], 1);
+        return GetText((IGoogle2uRow)RoomData.CatTables[RoomData.LevelId][(int)row], 1);
     }
 
     public static string GetTextOnRowBIOItem(Items.rowIds row)
     {
-        return GetText((IGoogle2uRow)ItemTables[RoomData.LevelId][(int)row], 1);
+        return GetText((IGoogle2uRow)RoomData.ItemTables[RoomData.LevelId][(int)row], 1);
     }
 
     /// <summary>Breaks the text into lines of at most LineLength characters, between words where

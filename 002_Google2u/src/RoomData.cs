@@ -1,3 +1,4 @@
+using System.Collections;
 using UnityEngine;
 using Google2u;
 
@@ -23,35 +24,22 @@ public static class RoomData
         "Rooms/Room11"
     };
 
-    public static int[] RoomsCatsCount =
+    // The rooms' Google2u tables, by room number: their rows are the room's cats and items.
+    public static readonly IList[] CatTables =
     {
-        Cats.Instance.Rows.Count,
-        Cats2.Instance.Rows.Count,
-        Cats3.Instance.Rows.Count,
-        Cats4.Instance.Rows.Count,
-        Cats5.Instance.Rows.Count,
-        Cats6.Instance.Rows.Count,
-        Cats7.Instance.Rows.Count,
-        Cats8.Instance.Rows.Count,
-        Cats9.Instance.Rows.Count,
-        Cats10.Instance.Rows.Count,
-        Cats11.Instance.Rows.Count
+        Cats.Instance.Rows, Cats2.Instance.Rows, Cats3.Instance.Rows, Cats4.Instance.Rows, Cats5.Instance.Rows, Cats6.Instance.Rows,
+        Cats7.Instance.Rows, Cats8.Instance.Rows, Cats9.Instance.Rows, Cats10.Instance.Rows, Cats11.Instance.Rows
     };
 
-    public static int[] RoomsItemsCount =
+    public static readonly IList[] ItemTables =
     {
-        Items.Instance.Rows.Count,
-        items2.Instance.Rows.Count,
-        Items3.Instance.Rows.Count,
-        Items4.Instance.Rows.Count,
-        Items5.Instance.Rows.Count,
-        Items6.Instance.Rows.Count,
-        Items7.Instance.Rows.Count,
-        Items8.Instance.Rows.Count,
-        Items9.Instance.Rows.Count,
-        Items10.Instance.Rows.Count,
-        Items11.Instance.Rows.Count
+        Items.Instance.Rows, items2.Instance.Rows, Items3.Instance.Rows, Items4.Instance.Rows, Items5.Instance.Rows, Items6.Instance.Rows,
+        Items7.Instance.Rows, Items8.Instance.Rows, Items9.Instance.Rows, Items10.Instance.Rows, Items11.Instance.Rows
     };
+
+    public static int[] RoomsCatsCount = System.Array.ConvertAll(CatTables, Table => Table.Count);
+
+    public static int[] RoomsItemsCount = System.Array.ConvertAll(ItemTables, Table => Table.Count);
 
     public static int LevelId;
     public static string CurrentRoom;
