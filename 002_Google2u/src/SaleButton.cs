@@ -6,12 +6,8 @@ using UnityEngine;
 /// </summary>
 public class SaleButton : MonoBehaviour
 {
-    public static string[] AndroidIDs = {
-        "com.daldanex.kleptocats.specialdeal",
-        "com.daldanex.kleptocats.megasale",
-        "com.daldanex.kleptocats.gempacksale",
-        "com.daldanex.kleptocats.coinpacksale"
-    };
+    // The Unity IAP store lists the sales after the four gem packs.
+    public static string[] AndroidIDs = HyperStore.HyperStoreManager._productsAndroid[4..];
     public static string[] iOSIDs = {
         "com.daldanex.kleptocats1.specialdeal",
         "com.daldanex.kleptocats1.megasale",
