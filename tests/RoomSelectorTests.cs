@@ -80,6 +80,16 @@ public class RoomSelectorTests
         Assert.Equal("1", run.Pref("LastCatRoom"));
     }
 
+    [Fact]
+    public void LoadingARoomDropsTheItemTheCatBroughtFromTheOldOne()
+    {
+        var run = Played(30, 55);
+        run.Play("wait 15", "call Cat Cat.SendCat", "call AdsManager adsmanager.ShowAdReturnCat", "wait 6", Open, "wait 1",
+            "call RoomCard(Clone)/Load[1] ButtonLoadRoom.CallLoad 1", "wait 0.1", "call Cat Cat.TakeItem", "quit");
+        Assert.Equal("", run.After("call Cat Cat.TakeItem"));
+        Assert.Equal("55", run.Pref("Rooms/Room2_UNLOCKED_ITEMS_COUNT"));
+    }
+
     [Theory]
     [InlineData(3, "BasementShadow image=basement_shadow\n", "BasementLocked(Clone) image=basement_locked")]
     [InlineData(4, "BasementShadow (off)\n", "BasementUnlocked(Clone) image=basement_unlocked")]

@@ -208,9 +208,10 @@ public class Cat : MonoBehaviour
         PlayerPrefs.SetInt("CURRENTCOLORSKIN", ItemManager.instance.RoomCats[currentSkin].nameID);
     }
 
-    // Called by ItemManager once the room's cats are read.
+    // Called by ItemManager once a room's cats and items are read: an item from the old room is dropped.
     public void ShowSavedSkin()
     {
+        BroughtItem = -1;
         if (PlayerPrefs.HasKey("CURRENTSKIN" + RoomData.LoadName))
         {
             ShowSkin(PlayerPrefs.GetInt("CURRENTSKIN" + RoomData.LoadName));
