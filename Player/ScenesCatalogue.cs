@@ -58,7 +58,7 @@ public static partial class Scenes
     static Text Label(string name, GameObject parent) { return UI(name, parent, typeof(Text)).GetComponent<Text>(); }
 
     /// <summary>The room selector: the houses (four rooms each, the basement last) with a shadow on
-    /// each locked room, the room cards of the shown house, the arrows and the hint post-it.</summary>
+    /// each locked room (the first is always open), the room cards of the shown house, the arrows and the hint post-it.</summary>
     static GameObject RoomSelector(GameObject parent)
     {
         GameObject window = Window("RoomSelector", parent, "Close");
@@ -70,6 +70,7 @@ public static partial class Scenes
         selector.houseShadows = new GameObject[HouseRoomUI.Rooms.Length];
         for (int i = 0; i < HouseRoomUI.Rooms.Length; i++)
             selector.houseShadows[i] = Picture("Shadow" + i, houseImages[Mathf.Min(i / 4, houses - 1)], "room_shadow").gameObject;
+        selector.houseShadows[0].SetActive(false);
         selector.basementShadow = Picture("BasementShadow", houseImages[houses], "basement_shadow").gameObject;
 
         selector.roomsPerHouse = new HousesForm[houses + 1];
@@ -123,6 +124,7 @@ public static partial class Scenes
         card.LoadButton = UI("Load", card.gameObject, typeof(Button), typeof(ButtonLoadRoom)).GetComponent<ButtonLoadRoom>();
         card.LoadButton.UnlockedSprite = card.RoomImage;
         card.LoadButton.LockedSprite = lockImage;
+        card.LoadButton.PriceText = card.PriceText;
         card.LoadButton.gameObject.SetActive(false);
         return card.gameObject;
     }
