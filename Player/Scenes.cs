@@ -99,7 +99,6 @@ public static partial class Scenes
         GameObject gameUI = UI("GameUI", canvas);
         Text coins = UI("Coins", gameUI, typeof(Text)).GetComponent<Text>();
         Text gems = UI("Gems", gameUI, typeof(Text)).GetComponent<Text>();
-        BasementButton(gameUI);
         var triggers = new List<CountTriggerPair>();
         foreach (var trigger in new[] { ("MiniGamesButton", 4), ("BellButton", 7) })
         {

@@ -1,5 +1,5 @@
 // The basement (scene 2), the restart scene (3) and the room tools' scene (4), built in code as the
-// Unity scenes hold them; and the main scene's basement button.
+// Unity scenes hold them.
 using System.Collections.Generic;
 using UnityEngine;
 using UnityEngine.SceneManagement;
@@ -12,12 +12,6 @@ public static partial class Scenes
         SceneManager.Register(2, BasementScene);
         SceneManager.Register(3, RestartScene);
         SceneManager.Register(4, RoomToolsScene);
-    }
-
-    /// <summary>The main scene's button that sends the player to the basement.</summary>
-    static void BasementButton(GameObject parent)
-    {
-        UI("BasementButton", parent, typeof(Button), typeof(OpenBasement));
     }
 
     /// <summary>Four parts side by side, each shown once its key is found and holding the camera's

@@ -10,22 +10,22 @@ public class BasementTests
     }
 
     [Fact]
-    public void BasementShowsFoundPartsLocksTheCameraAndWakesTheCatThenReturns()
+    public void BasementOpensFromTheSelectorsCardLocksTheCameraAndWakesTheCatThenReturns()
     {
-        var run = WithKeys(1, "help", "catnapped");
-        run.Play("wait 15", "call BasementButton OpenBasement.SendToBasement", "wait 1", "show BasementManager",
+        var run = WithKeys(1);
+        run.Play("wait 15", "call PlayerPrefs.SetInt BASEMENTKEY_help 1", "call PlayerPrefs.SetInt BASEMENTKEY_catnapped 1",
+            "call PlayerPrefs.SetInt \"BASEMENTKEY_john catterson\" 1", "call PlayerPrefs.SetInt BASEMENTKEY_carlos 1",
+            "call Inventory InventoryManager.ToggleRoomSelector", "call RoomSelector HouseRoomUI.MoveHorizontal 1", "call RoomSelector HouseRoomUI.MoveHorizontal 1",
+            "call BasementUnlocked(Clone) OpenBasement.SendToBasement", "wait 1", "show BasementManager",
             "mouse down 500 500", "wait 0.1", "mouse move 900 500", "wait 0.1", "call \"Main Camera\" Transform.get_position",
             "wait 3.5", "show BasementCat", "wait 1.5", "show BasementCat", "show Canvas/Fade",
             "call BasementManager BasementManager.ReturnToRooms", "wait 1", "show Canvas/GameUI");
-        string parts = run.After("show BasementManager");
-        Assert.Contains("  Part1 sprite=basement_1\n", parts);
-        Assert.Contains("  Part2 sprite=basement_2\n", parts);
-        Assert.Contains("  Part3 (off)\n  Part4 (off)\n", parts);
+        Assert.Contains("  Part4 sprite=basement_4\n", run.After("show BasementManager"));
         Assert.Equal(new[] { "= (10.0, 0.0, 0.0)" }, run.Results());
         Assert.Equal("BasementCat (off)\n", run.After("show BasementCat"));
         Assert.Contains("BasementCat sprite=BasementCat\n", run.Output);
         Assert.StartsWith("Fade image=none alpha=0.", run.After("show Canvas/Fade"));
-        Assert.Contains("  BasementButton\n", run.After("show Canvas/GameUI"));
+        Assert.Contains("  AdsButton", run.After("show Canvas/GameUI"));
     }
 
     [Fact]
