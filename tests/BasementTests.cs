@@ -18,7 +18,7 @@ public class BasementTests
             "call Inventory InventoryManager.ToggleRoomSelector", "call RoomSelector HouseRoomUI.MoveHorizontal 1", "call RoomSelector HouseRoomUI.MoveHorizontal 1",
             "call BasementUnlocked(Clone) OpenBasement.SendToBasement", "wait 1", "show BasementManager",
             "mouse down 500 500", "wait 0.1", "mouse move 900 500", "wait 0.1", "call \"Main Camera\" Transform.get_position",
-            "wait 3.5", "show BasementCat", "wait 1.5", "show BasementCat", "show Canvas/Fade",
+            "wait 3.5", "show BasementCat", "wait 0.6", "show BasementCat", "show Canvas/Fade",
             "call BasementManager BasementManager.ReturnToRooms", "wait 1", "show Canvas/GameUI");
         Assert.Contains("  Part4 sprite=basement_4\n", run.After("show BasementManager"));
         Assert.Equal(new[] { "= (10.0, 0.0, 0.0)" }, run.Results());

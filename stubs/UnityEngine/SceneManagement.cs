@@ -1,5 +1,5 @@
 // Stand-in for the Unity engine: scenes built in code by the start, registered by build index.
-// LoadScene swaps scenes at the end of the frame; LoadSceneAsync climbs to 0.9 over a simulated
+// LoadScene swaps scenes at the end of the next frame's updates; LoadSceneAsync climbs to 0.9 over a simulated
 // second and waits there for allowSceneActivation.
 using System;
 using System.Collections.Generic;
@@ -42,7 +42,7 @@ namespace UnityEngine.SceneManagement
 
         public static void LoadScene(int sceneBuildIndex)
         {
-            pending.Add((sceneBuildIndex, LoadSceneMode.Single, new AsyncOperation()));
+            pending.Add((sceneBuildIndex, LoadSceneMode.Single, new AsyncOperation { progressValue = 0.9f }));
         }
 
         public static AsyncOperation LoadSceneAsync(int sceneBuildIndex, LoadSceneMode mode)
