@@ -85,6 +85,7 @@ public static partial class Scenes
         logo.gameObject.AddComponent<LogoAnimation>();
         Make("SoundManager", null, typeof(SoundManager), typeof(DestroyMe));
         Make("TCManager", null, typeof(TCManager));
+        CrossPromo();
     }
 
     static void MainScene()
@@ -147,7 +148,6 @@ public static partial class Scenes
         StoreScene(canvas, gameUI, shop);
         Banners(canvas, gameUI, buyCatBanner);
         Minigames(canvas, triggers[0].lObject, travelMenu);
-        CrossPromo();
     }
 
     /// <summary>A hidden window (or button) with its text and, if named, its button.</summary>

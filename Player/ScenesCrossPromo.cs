@@ -1,4 +1,4 @@
-// The main scene's cross promotion: the object Transition looks for by name, kept across scene
+// The splash scene's cross promotion: the object Transition looks for by name, kept across scene
 // loads, with the games list request, the three banners and the interstitial.
 using RensaVia.Http;
 using UnityEngine;

@@ -80,6 +80,20 @@ public class CrossPromoTests
     }
 
     [Fact]
+    public void AfterARestartTheBannersFillFromTheListThatFailedBefore()
+    {
+        var down = new CrossPromoServer();
+        down.Dispose();
+        var run = new GameRun();
+        run.Settings["UNITY_URL_MAP"] = CrossPromotionState.URL + "=" + down.Address + "games.json";
+        run.Send("> show Banners", "wait 12", "show Banners");
+        using var server = new CrossPromoServer(new Uri(down.Address).Port);
+        run.Play("scene 3", "wait 12", $"call {Root} HyperCrossActions.ShowCrossPromo", "show " + Root + "/Banners");
+        Assert.Contains("WWW Error: Connection refused", run.Output);
+        Assert.Equal(3, Regex.Matches(run.After("show " + Root + "/Banners"), @"Banner\d image=texture").Count);
+    }
+
+    [Fact]
     public void AfterTheTutorialTheInterstitialShowsAnotherGameAndBlocksEscapeUntilEscapeHidesIt()
     {
         using var server = new CrossPromoServer();

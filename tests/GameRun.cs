@@ -12,21 +12,44 @@ public sealed class GameRun
         { "UNITY_SEED", "7" }, { "UNITY_URL_MAP", RensaVia.CrossPromotion.CrossPromotionState.URL + "=http://127.0.0.1:9/" },
     };
 
+    Process process;
+    Task<string> error;
+
     public string Play(params string[] commands)
     {
-        var start = new ProcessStartInfo("dotnet", Path.Combine(AppContext.BaseDirectory, "Player.dll"))
-        {
-            RedirectStandardInput = true, RedirectStandardOutput = true, RedirectStandardError = true,
-        };
-        start.Environment["UNITY_DATA_PATH"] = DataPath;
-        foreach (var pair in Settings) start.Environment[pair.Key] = pair.Value;
-        using var process = Process.Start(start);
-        var error = process.StandardError.ReadToEndAsync();
-        process.StandardInput.Write(string.Join("\n", commands) + "\n");
+        Write(commands);
         process.StandardInput.Close();
-        Output = process.StandardOutput.ReadToEnd() + error.Result;
+        Output += process.StandardOutput.ReadToEnd() + error.Result;
         process.WaitForExit();
+        process.Dispose();
+        process = null;
         return Output;
+    }
+
+    /// <summary>Sends commands to the game, started first if it is not running, and reads what it prints
+    /// up to that line (the echo of a later command: "> show Banners"); Play sends the rest.</summary>
+    public void Send(string until, params string[] commands)
+    {
+        Write(commands);
+        for (string line = null; line != until && (line = process.StandardOutput.ReadLine()) != null; ) Output += line + "\n";
+    }
+
+    void Write(string[] commands)
+    {
+        if (process == null)
+        {
+            var start = new ProcessStartInfo("dotnet", Path.Combine(AppContext.BaseDirectory, "Player.dll"))
+            {
+                RedirectStandardInput = true, RedirectStandardOutput = true, RedirectStandardError = true,
+            };
+            start.Environment["UNITY_DATA_PATH"] = DataPath;
+            foreach (var pair in Settings) start.Environment[pair.Key] = pair.Value;
+            process = Process.Start(start);
+            error = process.StandardError.ReadToEndAsync();
+            Output = "";
+        }
+        process.StandardInput.Write(string.Join("\n", commands) + "\n");
+        process.StandardInput.Flush();
     }
 
     /// <summary>Saved values as an earlier launch would have left them.</summary>

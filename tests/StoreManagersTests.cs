@@ -54,6 +54,18 @@ public class StoreManagersTests
         Assert.StartsWith("ThankYou image", run.After("show ThankYou"));
     }
 
+    [Theory]
+    [InlineData("Android", "Store AndroidPurchaseManager")]
+    [InlineData("IPhonePlayer", "Store IOSPurchaseManager")]
+    public void AfterABasementTripAPurchasePaysOnce(string platform, string manager)
+    {
+        var run = On(platform).Paid();
+        run.Play("wait 10", "scene 2", "call BasementManager BasementManager.ReturnToRooms", "wait 3",
+            "call " + manager + ".TryPurchase 1", "call Store HyperStoreManager.BuyProduct 6", "wait 3");
+        Assert.Equal("25", run.Pref("Gems"));
+        Assert.Single(run.Output.Split('\n'), line => line == "Buy sale with index: 6");
+    }
+
     [Fact]
     public void RestorePurchasesSaysWhatItRestoredOrThatTheStoreIsOut()
     {

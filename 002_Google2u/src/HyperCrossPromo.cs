@@ -21,6 +21,10 @@ public class HyperCrossPromo : MonoBehaviour
     }
 
 
+    void OnDestroy() {
+        CrossPromotionState.SuccessGamesEvent -= HandleGames;
+    }
+
     void OnEnable()
     {
         if(gameName == string.Empty){

@@ -24,6 +24,12 @@ public class IOSPurchaseManager : MonoBehaviour {
 		ISN_Singleton<IOSInAppPurchaseManager>.Instance.LoadStore();
 	}
 	
+	// The plug-in's events outlive the scene: a reloaded scene's manager adds its handlers anew.
+	void OnDestroy(){
+		IOSInAppPurchaseManager.OnStoreKitInitComplete -= OnStoreKitInitComplete;
+		IOSInAppPurchaseManager.OnTransactionComplete -= OnTransactionComplete;
+	}
+
 	public void InitGameCenter(){
 		if(!GameCenterManager.IsInitialized && !tryConnection) {
 			tryConnection = true;

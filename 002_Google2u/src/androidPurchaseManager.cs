@@ -36,6 +36,13 @@ public class AndroidPurchaseManager : MonoBehaviour {
 		}
 	}
 
+	// The plug-in's events outlive the scene: a reloaded scene's manager adds its handlers anew.
+	void OnDestroy () {
+		AndroidInAppPurchaseManager.ActionProductPurchased -= OnProductPurchased;
+		AndroidInAppPurchaseManager.ActionProductConsumed -= OnProductConsumed;
+		AndroidInAppPurchaseManager.ActionBillingSetupFinished -= OnBillingConnected;
+	}
+
 	public void InitPlayServices(){
 		if(!SA_Singleton<GooglePlayConnection>.Instance.IsConnected && !tryConnection)
 		{

@@ -31,6 +31,12 @@ namespace HyperStore
             instance = this;
         }
 
+        // successCall's listeners belong to the scene: a reloaded scene subscribes anew.
+        void OnDestroy()
+        {
+            successCall = null;
+        }
+
         void Start()
         {
             if (m_StoreController == null)
