@@ -1,5 +1,6 @@
 // Stand-in for Unity Ads (the legacy API that the game calls): an ad is ready LoadTime after
-// Initialize; Show plays it for AdLength of simulated time and completes with Finished.
+// Initialize; Show plays it for AdLength of simulated time and completes with Finished. No ad is
+// ready while one plays; the next is ready LoadTime after it ends.
 using System;
 using System.Collections;
 
@@ -40,6 +41,7 @@ namespace UnityEngine.Advertisements
                 runner = new GameObject("Ads").AddComponent<Runner>();
                 Object.DontDestroyOnLoad(runner.gameObject);
             }
+            readyAt = float.MaxValue;
             runner.StartCoroutine(Play(showOptions));
         }
 
@@ -48,6 +50,7 @@ namespace UnityEngine.Advertisements
             Console.WriteLine("[ads] showing an ad");
             yield return new WaitForSeconds(AdLength);
             Console.WriteLine("[ads] finished");
+            readyAt = Time.time + LoadTime;
             showOptions.resultCallback(ShowResult.Finished);
         }
     }
