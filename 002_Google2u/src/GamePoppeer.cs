@@ -327,7 +327,7 @@ public class GamePoppeer : MonoBehaviour
 			        onMuchies = false;
 			        FatCatFace.sprite = NormalFace;
 			    }
-			    if (MunchiesFaceTimer < Time.timeSinceLevelLoad)
+			    else if (MunchiesFaceTimer < Time.timeSinceLevelLoad)
 			    {
                     FatCatFace.sprite = FatCatFace.sprite == MunchiesOne ? MunchiesTwo : MunchiesOne;
 			        MunchiesFaceTimer = Time.timeSinceLevelLoad + 0.2f;
