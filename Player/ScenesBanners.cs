@@ -23,9 +23,6 @@ public static partial class Scenes
 
         GameObject sale = Window("SaleBanner", canvas, null);
         banners.SaleBanner = sale.AddComponent<SaleButton>();
-        banners.SaleBanner.Sales = new GameObject[SaleButton.AndroidIDs.Length];
-        for (int i = 0; i < banners.SaleBanner.Sales.Length; i++)
-            banners.SaleBanner.Sales[i] = UI("Sale" + i, sale);
         banners.SaleText = UI("SaleText", sale, typeof(Text)).GetComponent<Text>();
         banners.SaleCross = Window("SaleCross", sale, null);
     }
