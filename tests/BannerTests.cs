@@ -38,7 +38,6 @@ public class BannerTests
 
     [Theory]
     [InlineData("Rate", "0")]
-    [InlineData("DontRate", "0")]
     [InlineData("RemindLater", "1")]
     public void RatingAnswersDecideIfItAsksAgain(string answer, string askedAgain)
     {

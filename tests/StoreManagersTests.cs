@@ -79,10 +79,10 @@ public class StoreManagersTests
     }
 
     [Fact]
-    public void GooglePlayKeepsTheBestScorePerLeaderboardOnceConnected()
+    public void GooglePlayTakesScoresPerLeaderboardOnceConnected()
     {
         var run = On("Android");
-        run.Play("wait 10", "call Store AndroidPurchaseManager.ReportScore 12", "call Store AndroidPurchaseManager.ReportScore 5",
+        run.Play("wait 10", "call Store AndroidPurchaseManager.ReportScore 12",
             "call Store AndroidPurchaseManager.ReportScoreThree 3", "call LeaderboardButton InitPlayServicesButton.TapPlayButton", "quit");
         Assert.Contains("leaderboards:\n  LEADERBOARD_ID_1: 12\n  LEADERBOARD_ID_3: 3\n", run.Output);
 

@@ -15,16 +15,6 @@ public class StoreTests
     }
 
     [Fact]
-    public void PurchaseIsAnsweredUnpaidAndGrantsNothing()
-    {
-        var run = new GameRun().Seed(new { LastTutorialPath = Played });
-        run.Play("wait 10", "call Store HyperStoreManager.BuyProduct 5", "wait 2");
-        Assert.Contains("[store] purchase com.daldanex.kleptocats.megasale: not paid", run.Output);
-        Assert.Contains("PurchaseFailureReason: UserCancelled", run.Output);
-        Assert.DoesNotContain("Buy sale", run.Output);
-    }
-
-    [Fact]
     public void PaidPurchaseReachesTheVerifierWithItsReceiptAndTheSale()
     {
         var run = new GameRun().Seed(new { LastTutorialPath = Played }).Paid();

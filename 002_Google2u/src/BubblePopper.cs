@@ -87,12 +87,14 @@ public class BubblePopper : MonoBehaviour {
                 {
                     SoundManager.instance.PlaySound("Coin get");
                     ItemManager.instance.AddCoins(2);
-                    GamePoppeer.instance.UpdatePopText(); GamePoppeer.PopCount++;
+                    GamePoppeer.instance.UpdatePopText();
+                    GamePoppeer.PopCount++;
                     GetComponent<Image>().raycastTarget = false;
                 }
                 else
                 {
-                    GamePoppeer.instance.UpdatePopText(); GamePoppeer.PopCount++;
+                    GamePoppeer.instance.UpdatePopText();
+                    GamePoppeer.PopCount++;
                 }
             }
             

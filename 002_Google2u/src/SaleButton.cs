@@ -1,3 +1,4 @@
+using System.Linq;
 using UnityEngine;
 
 /// <summary>
@@ -7,7 +8,7 @@ using UnityEngine;
 public class SaleButton : MonoBehaviour
 {
     // The Unity IAP store lists the sales after the four gem packs.
-    public static string[] AndroidIDs = HyperStore.HyperStoreManager._productsAndroid[4..];
+    public static string[] AndroidIDs = HyperStore.HyperStoreManager._productsAndroid.Skip(4).ToArray();
     public static string[] iOSIDs = {
         "com.daldanex.kleptocats1.specialdeal",
         "com.daldanex.kleptocats1.megasale",

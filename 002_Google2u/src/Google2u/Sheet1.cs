@@ -1,6 +1,4 @@
-using System;
 using System.Collections.Generic;
-using UnityEngine;
 
 namespace Google2u
 {
@@ -11,7 +9,6 @@ public sealed class Sheet1 : IGoogle2uDB
 		free,
 		newroom_confirm
 	}
-	public string[] rowNames = { "free", "newroom_confirm" };
 	public List<Sheet1Row> Rows = new List<Sheet1Row>();
 
 	
@@ -30,76 +27,6 @@ public sealed class Sheet1 : IGoogle2uDB
 	  }
 	}
 	
-	/// <summary>
-	/// Returns first row matching given enumerated value.
-	/// </summary>
-	public IGoogle2uRow GetGenRow(string in_RowString)
-	{
-		IGoogle2uRow ret = null;
-		try
-		{
-		 ret = Rows[(int)Enum.Parse(typeof(rowIds),in_RowString)];
-		}
-		catch(System.ArgumentException)
-		{
-			Debug.LogError(in_RowString + " is not a member of the rowIds enumeration.");
-		}
-		
-		return ret;
-	}
-	/// <summary>
-	/// Returns first row with the given ID.
-	/// </summary>
-	public IGoogle2uRow GetGenRow(rowIds in_RowID)
-	{
-		IGoogle2uRow ret = null;
-		try
-		{
-			ret = Rows[(int)in_RowID];
-		}
-		catch(System.Collections.Generic.KeyNotFoundException e)
-		{
-			Debug.LogError(in_RowID + " not found: " + e.Message);
-		}
-		
-		return ret;
-	}
-
-	/// <summary>
-	/// Returns first row matching given enumerated value.
-	/// </summary>
-	public Sheet1Row GetRow(rowIds in_RowID)
-	{
-		Sheet1Row ret = null;
-		try
-		{
-			ret = Rows[(int)in_RowID];
-		}
-		catch(System.Collections.Generic.KeyNotFoundException e)
-		{
-			Debug.LogError(in_RowID + " not found: " + e.Message);
-		}
-		
-		return ret;
-	}
-	
-	/// <summary>
-	/// Returns first row matching given enumerated value.
-	/// </summary>
-	public Sheet1Row GetRow(string in_RowString)
-	{
-		Sheet1Row ret = null;
-		try
-		{
-		 ret = Rows[(int)Enum.Parse(typeof(rowIds),in_RowString)];
-		}
-		catch(System.ArgumentException)
-		{
-			Debug.LogError(in_RowString + " is not a member of the rowIds enumeration.");
-		}
-		
-		return ret;
-	}
 	private class NestedSheet1
 	{
 		internal static readonly Sheet1 instance = new Sheet1();
