@@ -1,6 +1,7 @@
 // Stand-in for the Unity engine: scenes built in code by the start, registered by build index.
-// LoadScene swaps scenes at the end of the next frame's updates; LoadSceneAsync climbs to 0.9 over a simulated
-// second and waits there for allowSceneActivation.
+// LoadScene swaps scenes after the running (or next) frame's LateUpdate, so the new scene runs from
+// the frame after; LoadSceneAsync climbs to 0.9 over a simulated second and waits there for
+// allowSceneActivation.
 using System;
 using System.Collections.Generic;
 using UnityEngine.Events;
