@@ -46,6 +46,7 @@ public class BubblePopper : MonoBehaviour {
         mAnimator.ResetTrigger("Pop");
         mAnimator.ResetTrigger("SelfPop");
         Tapped = false;
+        GetComponent<Image>().raycastTarget = true;
         gameObject.SetActive(true);
         RewardSprite.sprite = PopReward[(int)rewardType];
         StartCoroutine(ScaleOverTime());
