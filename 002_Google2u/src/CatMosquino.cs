@@ -120,7 +120,7 @@ public class CatMosquino : MonoBehaviour
         }
         if (content.childCount > 9 && resetPosition)
         {
-            int start = Mathf.FloorToInt((lastIndex-9) / 3);
+            int start = Mathf.Max(0, Mathf.FloorToInt((lastIndex-9) / 3));
             Debug.Log(content.name + "+: " + start + " , " + (40 + (90 * start)));
             content.anchoredPosition = Vector2.zero;
             content.sizeDelta = new Vector2(content.sizeDelta.x, 40 + (90 * start));
