@@ -510,6 +510,7 @@ public class GamePoppeer : MonoBehaviour
 		{
     		FatCatRect.gameObject.SetActive(false);
 			// Every created food is hidden and returned, whether or not it was active.
+			IdleFoods.Clear();
 			for (int i = 0; i < CreatedFoods.Count; i++) {
 				ReturnFruit(CreatedFoods[i]);
 			}
