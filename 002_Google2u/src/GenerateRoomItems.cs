@@ -21,6 +21,7 @@ public class GenerateRoomItems : MonoBehaviour
             GameObject gnobj = new GameObject();
             SceneItem ItemSC = gnobj.AddComponent<SceneItem>();
             SpriteRenderer renderer = gnobj.AddComponent<SpriteRenderer>();
+            renderer.sprite = RoomSprites[a];
             gnobj.transform.parent = this.transform;
             ItemSC.ID = StartID +a;
             gnobj.name = (StartID + a).ToString();
