@@ -20,6 +20,11 @@ public class HyperCrossActions : MonoBehaviour
         {
             instance = this;
         }
+        else if (instance != this)
+        {
+            Destroy(gameObject);
+            return;
+        }
 
         // Kept across scene loads; only the first instance is stored in the static field.
         DontDestroyOnLoad(gameObject);
