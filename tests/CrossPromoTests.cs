@@ -19,7 +19,7 @@ public class CrossPromoTests
     }
 
     /// <summary>Saved values of an earlier launch: this list fetched that many hours ago, its images at that
-    /// address. The banners draw until they have three games other than this one: a list holds at least that.</summary>
+    /// address.</summary>
     static Dictionary<string, object> Cached(string address, double hoursAgo, params (string name, int priority)[] games)
     {
         var list = games.Select(g => string.Format("{{\"name\":\"{0}\",\"androidLink\":\"https://example.com/android/{1}\",\"cross_promotion\":{2},"
@@ -77,6 +77,11 @@ public class CrossPromoTests
         run.Play("wait 9", $"call {Root} HyperCrossActions.ShowCrossPromo", "show Banners");
         Assert.Matches(@"Banner0 image=texture 101x40\n.*Banner1 image=texture 10[23]x40\n.*Banner2 image=texture 10[23]x40", run.After("show Banners").Replace("\n    ", "\n"));
         Assert.DoesNotContain("Last updated", run.Output);
+
+        // With one other game left for banners 1 and 2 they stay empty, and the game goes on.
+        var few = Run(server).Seed(Cached(server.Address, 1, ("CatGame", 1), ("Bubbles", 1), ("Puzzle", 1)));
+        few.Play("wait 9", $"call {Root} HyperCrossActions.ShowCrossPromo", "show Banners");
+        Assert.Matches(@"Banner0 image=texture 10[12]x40\n", few.After("show Banners"));
     }
 
     [Fact]

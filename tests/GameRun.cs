@@ -19,8 +19,10 @@ public sealed class GameRun
     {
         Write(commands);
         process.StandardInput.Close();
-        Output += process.StandardOutput.ReadToEnd() + error.Result;
-        process.WaitForExit();
+        Task<string> output = process.StandardOutput.ReadToEndAsync();
+        // A game that hangs is stopped, so its test fails instead of waiting forever.
+        if (!process.WaitForExit(60000)) process.Kill(true);
+        Output += output.Result + error.Result;
         process.Dispose();
         process = null;
         return Output;

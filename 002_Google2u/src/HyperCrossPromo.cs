@@ -13,6 +13,7 @@ public class HyperCrossPromo : MonoBehaviour
     public GameObject[] banners;
     public string gameName;
     string[] gameNames = new string[3];
+    Dictionary<Image, Sprite> loadedSprites = new Dictionary<Image, Sprite>();
 
     public void Awake() {
         // Also called from OnEnable when games are already loaded, so banners fill in either
@@ -53,6 +54,13 @@ public class HyperCrossPromo : MonoBehaviour
         }
         
         // Banners 1 and 2 come from index 1 on and skip itt, this game and each other.
+        int others = 0;
+        for(int g = 1; g < games.Length; g++){
+            if(g != itt && games[g].name != gameName) others++;
+        }
+        if(others < 2) {
+            return;
+        }
         HyperGame[] twoGames = GetTwoRandomGames(itt,1, games.Length, games);
 
         SetGame(1, twoGames[0]);
@@ -101,8 +109,16 @@ public class HyperCrossPromo : MonoBehaviour
 
             www.LoadImageIntoTexture (texture);
             yield return www;
+            www.Dispose();
 
             Sprite sprite = Sprite.Create(texture, new Rect(0,0, texture.width, texture.height), new Vector2(0.5f, 0.5f));
+
+            Sprite old;
+            if(loadedSprites.TryGetValue(image, out old) && old != null){
+                Destroy(old.texture);
+                Destroy(old);
+            }
+            loadedSprites[image] = sprite;
 
             image.sprite=sprite;
             image.enabled=true;

@@ -54,7 +54,7 @@ namespace UnityEngine
     }
 
     [Obsolete("Use UnityWebRequest")]
-    public class WWW : CustomYieldInstruction
+    public class WWW : CustomYieldInstruction, IDisposable
     {
         readonly Task<WebAnswer> request;
         bool queried;
@@ -68,6 +68,9 @@ namespace UnityEngine
         public string text { get { return Encoding.UTF8.GetString(request.Result.data); } }
 
         public void LoadImageIntoTexture(Texture2D texture) { texture.LoadImage(request.Result.data); }
+
+        // The answer is held in memory and has nothing more to release.
+        public void Dispose() { }
     }
 }
 
