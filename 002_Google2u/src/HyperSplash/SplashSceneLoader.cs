@@ -73,7 +73,7 @@ namespace HyperSplash {
                 yield return null;
             }
 
-            if (GameTitleDuration - Time.timeSinceLevelLoad < 1) {
+            if (Time.timeSinceLevelLoad - GameTitleDuration < 1) {
                 yield return new WaitForSeconds(0.6f);
             }
             
