@@ -120,6 +120,13 @@ public class TutorialManager : MonoBehaviour
         }
     }
 
+    void OnDestroy()
+    {
+        Cat.CatItemTaken -= AddGemsAndTutorial;
+        Cat.CatItemTaken -= TryEnableBoutiqueTutorialWindow;
+        Cat.CatItemTaken -= MoodTutorial;
+    }
+
     public void CloseGameObject(GameObject iObject)
     {
         iObject.SetActive(false);
