@@ -10,12 +10,13 @@ public class BannerTests
         var run = new GameRun().Seed(new { LastTutorialPath = Played });
         run.Settings["UNITY_SCREEN"] = "1920x1080";
         run.Play("wait 15", "call AdsManager adsmanager.ShowAdGainMoney", "show Canvas/GameUI/AdsButton", "wait 6",
-            "show Canvas/GameUI", "call Cat Cat.SendCat", "call AdsManager adsmanager.ShowAdReturnCat", "wait 5.5",
+            "show Canvas/GameUI", "call Cat Cat.SendCat", "call AdsManager adsmanager.ShowAdReturnCat", "show AdsButton", "wait 5.5",
             "show Cat", "call Screen.get_orientation");
         Assert.Contains("alpha=0.5", run.After("show Canvas/GameUI/AdsButton"));
         Assert.Contains("[sound] Coin get", run.After("wait 6"));
         Assert.Contains("Coins text=\"50\"", run.After("show Canvas/GameUI"));
         Assert.DoesNotContain("AdsButton image=AdsButton alpha", run.After("show Canvas/GameUI"));
+        Assert.Contains("alpha=0.5", run.After("show AdsButton"));
         Assert.Contains("[sound] Bell", run.After("wait 5.5"));
         Assert.DoesNotContain("alpha=0", run.After("show Cat"));
         Assert.Equal("= Portrait", run.Results()[^1]);

@@ -72,6 +72,11 @@ public class adsmanager : MonoBehaviour
                 }
             };
             Advertisement.Show(null, options);
+
+            if(AdRoutine!=null)
+                StopCoroutine(AdRoutine);
+            AdRoutine = WaitForAdAndEnable();
+            StartCoroutine(AdRoutine);
         }
     }
     public void ShowAdGainMoney()
