@@ -86,11 +86,9 @@ public class StoreManagersTests
             "call Store AndroidPurchaseManager.ReportScoreThree 3", "call LeaderboardButton InitPlayServicesButton.TapPlayButton", "quit");
         Assert.Contains("leaderboards:\n  LEADERBOARD_ID_1: 12\n  LEADERBOARD_ID_3: 3\n", run.Output);
 
-        // Later launches do not connect by themselves: scores wait for the button.
-        run.Play("wait 10", "call Store AndroidPurchaseManager.ReportScoreTwo 4", "call LeaderboardButton InitPlayServicesButton.TapPlayButton",
-            "call Store AndroidPurchaseManager.ReportScoreTwo 6", "call LeaderboardButton InitPlayServicesButton.TapPlayButton");
-        Assert.DoesNotContain("score 4", run.Output);
-        Assert.Contains("leaderboards:\n  LEADERBOARD_ID_2: 6\n", run.Output);
+        // A later launch connects by itself, as the first sign-in was not cancelled.
+        run.Play("wait 10", "call Store AndroidPurchaseManager.ReportScoreTwo 4", "call LeaderboardButton InitPlayServicesButton.TapPlayButton");
+        Assert.Contains("leaderboards:\n  LEADERBOARD_ID_2: 4\n", run.Output);
     }
 
     [Fact]

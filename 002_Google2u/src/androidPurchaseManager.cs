@@ -31,7 +31,6 @@ public class AndroidPurchaseManager : MonoBehaviour {
 
 		if(!PlayerPrefs.HasKey("LockPlayService")){
 			OnStart = true;
-			PlayerPrefs.SetInt("LockPlayService", 1);
 			InitPlayServices();
 		}
 	}
