@@ -21,7 +21,7 @@ public class BannerManagger : MonoBehaviour
 
     public static BannerManagger instance;
 
-    IEnumerator AdBannerNum;
+    IEnumerator AdBannerRoutine;
     // Use this for initialization
     IEnumerator Start()
     {
@@ -262,12 +262,12 @@ public class BannerManagger : MonoBehaviour
             EnableAdBanner();
         }
         
-        if (AdBannerNum!=null)
+        if (AdBannerRoutine!=null)
         {
-            StopCoroutine(AdBannerNum);
+            StopCoroutine(AdBannerRoutine);
         }
-        AdBannerNum = TryShowAdBannerRoutine();
-        StartCoroutine(AdBannerNum);
+        AdBannerRoutine = TryShowAdBannerRoutine();
+        StartCoroutine(AdBannerRoutine);
     }
     
     void TryShowNewCatBanner()

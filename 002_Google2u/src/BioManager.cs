@@ -203,9 +203,9 @@ public class BioManager : MonoBehaviour {
         int i = 0;
         int CurrentID = 0;
         int TargetID = ImageID;
-        foreach (int LoopType in ItemManager.instance.UnlockedSkins)
+        foreach (int SkinID in ItemManager.instance.UnlockedSkins)
         {
-            if (ItemManager.instance.UnlockedSkins.Contains(LoopType) && TargetID == ItemManager.instance.RoomCats[LoopType].nameID)
+            if (ItemManager.instance.UnlockedSkins.Contains(SkinID) && TargetID == ItemManager.instance.RoomCats[SkinID].nameID)
             {
                 CurrentID = i;
                 break;
@@ -225,10 +225,10 @@ public class BioManager : MonoBehaviour {
         {
             CurrentID = ItemManager.instance.UnlockedSkins.Count;
         }
-        foreach (int LoopType in ItemManager.instance.UnlockedSkins)
+        foreach (int SkinID in ItemManager.instance.UnlockedSkins)
         {
             if (i == CurrentID -1)
-                return SpriteManager.instance.GetCatSpriteByRealID(ItemManager.instance.RoomCats[LoopType].nameID);
+                return SpriteManager.instance.GetCatSpriteByRealID(ItemManager.instance.RoomCats[SkinID].nameID);
             i++;
         }
         return null;
@@ -245,15 +245,15 @@ public class BioManager : MonoBehaviour {
         {
             ReturnFirst = true;
         }
-        foreach (int LoopType in ItemManager.instance.UnlockedSkins)
+        foreach (int SkinID in ItemManager.instance.UnlockedSkins)
         {
             if (ReturnFirst)
             {
-                return SpriteManager.instance.GetCatSpriteByRealID(ItemManager.instance.RoomCats[LoopType].nameID);
+                return SpriteManager.instance.GetCatSpriteByRealID(ItemManager.instance.RoomCats[SkinID].nameID);
             }
 
             if (i == CurrentID + 1)
-                return SpriteManager.instance.GetCatSpriteByRealID(ItemManager.instance.RoomCats[LoopType].nameID);
+                return SpriteManager.instance.GetCatSpriteByRealID(ItemManager.instance.RoomCats[SkinID].nameID);
         i++;
         }
         return null;
@@ -264,9 +264,9 @@ public class BioManager : MonoBehaviour {
         int i = 0;
         int CurrentID = 0;
         int TargetID = ImageID;
-        foreach (int LoopType in ItemManager.instance.UnlockedItems)
+        foreach (int ItemID in ItemManager.instance.UnlockedItems)
         {
-            if (ItemManager.instance.RoomItems.ContainsKey(LoopType) && TargetID == ItemManager.instance.RoomItems[LoopType].ID)
+            if (ItemManager.instance.RoomItems.ContainsKey(ItemID) && TargetID == ItemManager.instance.RoomItems[ItemID].ID)
             {
                 CurrentID = i;
                 break;
@@ -279,11 +279,11 @@ public class BioManager : MonoBehaviour {
     int GetCurrentItemID()
     {
         
-        foreach (int LoopType in ItemManager.instance.UnlockedItems)
+        foreach (int ItemID in ItemManager.instance.UnlockedItems)
         {
-            if (ItemManager.instance.RoomItems.ContainsKey(LoopType) && ImageID== ItemManager.instance.RoomItems[LoopType].ID)
+            if (ItemManager.instance.RoomItems.ContainsKey(ItemID) && ImageID== ItemManager.instance.RoomItems[ItemID].ID)
             {
-                return ItemManager.instance.RoomItems[LoopType].ID;
+                return ItemManager.instance.RoomItems[ItemID].ID;
             }
 
         }
@@ -298,13 +298,13 @@ public class BioManager : MonoBehaviour {
 
         i = 0;
         int tempID = -1;
-        foreach (int LoopType in ItemManager.instance.UnlockedItems)
+        foreach (int ItemID in ItemManager.instance.UnlockedItems)
         {
-            if (LoopType < CurrentID)
+            if (ItemID < CurrentID)
             {
-                if (LoopType > tempID)
+                if (ItemID > tempID)
                 {
-                    tempID = LoopType;
+                    tempID = ItemID;
                 }
             }
             i++;
@@ -315,14 +315,14 @@ public class BioManager : MonoBehaviour {
         }
 
 
-        foreach (int LoopType in ItemManager.instance.UnlockedItems)
+        foreach (int ItemID in ItemManager.instance.UnlockedItems)
         {
 
-            if (LoopType != CurrentID)
+            if (ItemID != CurrentID)
             {
-                if (LoopType > tempID)
+                if (ItemID > tempID)
                 {
-                    tempID = LoopType;
+                    tempID = ItemID;
                 }
 
             }
@@ -340,13 +340,13 @@ public class BioManager : MonoBehaviour {
 
         i = 0;
         int tempID = 9999;
-        foreach (int LoopType in ItemManager.instance.UnlockedItems)
+        foreach (int ItemID in ItemManager.instance.UnlockedItems)
         {
-            if (LoopType > CurrentID)
+            if (ItemID > CurrentID)
             {
-                if (LoopType < tempID)
+                if (ItemID < tempID)
                 {
-                    tempID = LoopType;
+                    tempID = ItemID;
                 }
             }
             i++;
@@ -357,16 +357,16 @@ public class BioManager : MonoBehaviour {
         }
 
 
-        foreach (int LoopType in ItemManager.instance.UnlockedItems)
+        foreach (int ItemID in ItemManager.instance.UnlockedItems)
         {
 
-            if (LoopType != CurrentID)
+            if (ItemID != CurrentID)
             {
-                if (LoopType < tempID)
+                if (ItemID < tempID)
                 {
-                    if (LoopType < CurrentID)
+                    if (ItemID < CurrentID)
                     {
-                        tempID = LoopType;
+                        tempID = ItemID;
                     }
                 }
 

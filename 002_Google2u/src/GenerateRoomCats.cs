@@ -44,8 +44,8 @@ public class GenerateRoomCats : MonoBehaviour
     {
         for (int l = 0; l < onRoomSprite2.Count; l++)
         {
-            int test1 = int.Parse(onRoomSprite2[l].name.Substring(1, onRoomSprite2[l].name.Length - 1));
-            if (test1 == ID)
+            int SpriteNumber = int.Parse(onRoomSprite2[l].name.Substring(1, onRoomSprite2[l].name.Length - 1));
+            if (SpriteNumber == ID)
             {
                 return onRoomSprite2[l];
             }
@@ -56,8 +56,8 @@ public class GenerateRoomCats : MonoBehaviour
     {
         for (int l = 0; l < onRoomSprite.Count; l++)
         {
-            int test1 = int.Parse(onRoomSprite[l].name.Substring(1, onRoomSprite[l].name.Length - 1));
-            if(test1==ID)
+            int SpriteNumber = int.Parse(onRoomSprite[l].name.Substring(1, onRoomSprite[l].name.Length - 1));
+            if(SpriteNumber==ID)
             {
                 return onRoomSprite[l];
             }

@@ -39,7 +39,7 @@ namespace HyperSplash {
         }
 
         IEnumerator GameLoadRoutine() {
-            float GameTitleDuration = 0;
+            float GameTitleShownTime = 0;
             float FixedLerpValue = 0;
             
             // Scene 1 loads additively with activation held, so progress stops at 0.9 until
@@ -65,7 +65,7 @@ namespace HyperSplash {
             }
 
             PlayServicesLogin.LogingUser();
-            GameTitleDuration = Time.timeSinceLevelLoad;
+            GameTitleShownTime = Time.timeSinceLevelLoad;
 
             // The bar follows loading from 0 to 0.9, where loading pauses for activation.
             while (op.progress < 0.9f) {
@@ -73,7 +73,7 @@ namespace HyperSplash {
                 yield return null;
             }
 
-            if (Time.timeSinceLevelLoad - GameTitleDuration < 1) {
+            if (Time.timeSinceLevelLoad - GameTitleShownTime < 1) {
                 yield return new WaitForSeconds(0.6f);
             }
             
