@@ -276,7 +276,7 @@ public class GamePoppeer : MonoBehaviour
 			Vector3 newPos = new Vector3(Random.Range(minXValue, maxXValue), Random.Range(minYValue, maxYValue));
 	    	// Random.Range with ints excludes the upper bound, so 0..100 gives 6 gem rolls out of
 	    	// 101 (about 6%).
-	    	SpawnBubble(newPos, (eRewardType)((Random.Range(0, 101) < 6) ? (int)(eRewardType.gem) : (int)(eRewardType.none)), 0);
+	    	SpawnBubble(newPos, Random.Range(0, 101) < 6 ? eRewardType.gem : eRewardType.none, 0);
 			yield return new WaitForSeconds(Random.Range(0.3f, 0.6f));
 		}
 	}
@@ -285,7 +285,7 @@ public class GamePoppeer : MonoBehaviour
 	void InitFoodGame()
 	{
 		for (int i = 0; i < 15; i++) {
-			MinigameFoodItem lItem = ((GameObject)Instantiate(FoodPrefab)).GetComponent<MinigameFoodItem>();
+			MinigameFoodItem lItem = Instantiate(FoodPrefab).GetComponent<MinigameFoodItem>();
 			lItem.gameObject.SetActive(false);
 			lItem.transform.SetParent(RectArea.transform);
 			CreatedFoods.Add(lItem.GetComponent<MinigameFoodItem>());

@@ -28,7 +28,7 @@ namespace HyperSplash {
         public void LoadGame() {            
             // On iOS registration waits until IOSNotified is 1; Android always registers.
             if( PlayerPrefs.GetInt("IOSNotified") == 1 || Application.platform == RuntimePlatform.Android){
-                NPBinding.NotificationService.RegisterNotificationTypes((VoxelBusters.NativePlugins.NotificationType)(NotificationType.Alert | NotificationType.Badge | NotificationType.Sound));
+                NPBinding.NotificationService.RegisterNotificationTypes(NotificationType.Alert | NotificationType.Badge | NotificationType.Sound);
             }
             // Without a game splash image, a shorter path with no progress bar runs.
             if (GameSplashImage == null) {
