@@ -112,7 +112,7 @@ public static class Commands
         if (word.StartsWith("@"))
         {
             GameObject go = FindObject(word.Substring(1)) ?? throw new ArgumentException("no object " + word.Substring(1));
-            return type == typeof(GameObject) ? go : (object)go.GetComponents().FirstOrDefault(c => type.IsInstanceOfType(c));
+            return type == typeof(GameObject) ? go : go.GetComponents().FirstOrDefault(c => type.IsInstanceOfType(c));
         }
         if (type == typeof(string)) return word;
         if (type.IsEnum) return Enum.Parse(type, word, true);

@@ -49,8 +49,7 @@ public class DorianManager : MonoBehaviour {
 
     private IEnumerator ChangeSpriteWithDelay(float delay)
     {
-        WaitForSeconds wait = new WaitForSeconds(delay);
-        yield return wait;
+        yield return new WaitForSeconds(delay);
         ChangeRandomSprite();
     }
 }

@@ -117,7 +117,7 @@ public class HouseRoomUI : MonoBehaviour
             houseItt = 1;
             PlayerPrefs.SetInt("HouseUIItterator", 1);
         }
-        houseWrapper.anchoredPosition = Vector2.right * -(((float)houseItt) - horizontalValue) * horizontalHouseDistance;
+        houseWrapper.anchoredPosition = Vector2.right * -(houseItt - horizontalValue) * horizontalHouseDistance;
         Debug.Log("Awake, houseWrapper.anchoredPosition: " + houseWrapper.anchoredPosition);
 
         minSwipeDistance = Mathf.Min(Screen.width, Screen.height) / 20f;
@@ -305,7 +305,7 @@ public class HouseRoomUI : MonoBehaviour
         yield return null;
 
         Vector2 startingPos = houseWrapper.anchoredPosition;
-        Vector2 endingPosition = Vector2.right * -(((float)houseItt) - horizontalValue) * horizontalHouseDistance;
+        Vector2 endingPosition = Vector2.right * -(houseItt - horizontalValue) * horizontalHouseDistance;
 
         if (startingPos != endingPosition)
         {

@@ -173,8 +173,7 @@ public class HyperCrossInterstatial : MonoBehaviour
 
     public void SetPicture(string path, bool isExternal) {
         if(!isExternal){
-            Sprite image = Resources.Load(path, typeof(Sprite)) as Sprite;
-            this.image.sprite=image;
+            image.sprite = Resources.Load(path, typeof(Sprite)) as Sprite;
         }else {
             StartCoroutine(DownloadImg(path));
         }

@@ -136,8 +136,7 @@ namespace UnityEngine
             if (m == null) return;
             try
             {
-                object result = m.Invoke(b, null);
-                if (result is IEnumerator routine && b is MonoBehaviour mb) Start(mb, routine);
+                if (m.Invoke(b, null) is IEnumerator routine && b is MonoBehaviour mb) Start(mb, routine);
             }
             catch (TargetInvocationException e) { Debug.LogException(e.InnerException); }
         }
